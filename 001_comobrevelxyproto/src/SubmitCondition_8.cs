@@ -1,0 +1,48 @@
+namespace com.obrevel.xy.proto {
+  
+  /// <summary>
+  /// Refresh-count condition on the SubmitCondition base, mirroring SubmitCondition_37 on the cycle
+  /// base.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitCondition_8")]
+  public class SubmitCondition_8 : global::ProtoBuf.IExtensible
+  {
+    private int _equipmentId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"equipmentId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int equipmentId
+    {
+      get { return _equipmentId; }
+      set { _equipmentId = value; }
+    }
+    private int _refreshCount = default(int);
+    /// <summary>
+    /// Equal to the DefaultValue at zero, so zero is not written.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"refreshCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int refreshCount
+    {
+      get { return _refreshCount; }
+      set { _refreshCount = value; }
+    }
+    /// <summary>
+    /// Base message at tag 1. A null value is omitted.
+    /// </summary>
+    private com.obrevel.xy.proto.SubmitCondition _parentSubmitCondition_8 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_8", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(com.obrevel.xy.proto.SubmitCondition))]
+    public com.obrevel.xy.proto.SubmitCondition parentSubmitCondition_8
+    {
+      get { return _parentSubmitCondition_8; }
+      set { _parentSubmitCondition_8 = value; }
+    }
+    /// <summary>
+    /// Preserves fields that this contract does not declare.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,39 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+namespace com.obrevel.xy.proto {
+  
+  /// <summary>
+  /// Notice of kind 12, which carries only a monster id besides the shared part.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SystemNoticeNotify_12")]
+  public class SystemNoticeNotify_12 : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    private com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_12 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_12", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(com.obrevel.xy.proto.SystemNotify))]
+    public com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_12
+    {
+      get { return _parentSystemNoticeNotify_12; }
+      set { _parentSystemNoticeNotify_12 = value; }
+    }
+    
+    private int _npcMonsterId = default(int);
+    /// <summary>
+    /// An npcMonsterId of 0 is omitted on the wire and reads back as 0.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"npcMonsterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int npcMonsterId
+    {
+      get { return _npcMonsterId; }
+      set { _npcMonsterId = value; }
+    }
+  
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

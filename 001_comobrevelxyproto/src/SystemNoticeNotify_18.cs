@@ -1,0 +1,51 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+namespace com.obrevel.xy.proto {
+  
+  /// <summary>
+  /// Notice of kind 18, which names a scene by both text and id. It has no playerInfo field.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SystemNoticeNotify_18")]
+  public class SystemNoticeNotify_18 : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    private com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_18 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_18", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(com.obrevel.xy.proto.SystemNotify))]
+    public com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_18
+    {
+      get { return _parentSystemNoticeNotify_18; }
+      set { _parentSystemNoticeNotify_18 = value; }
+    }
+    
+    private string _sceneName = "";
+    /// <summary>
+    /// The sceneName field defaults to "", so a missing name is read as an empty string, not null.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sceneName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string sceneName
+    {
+      get { return _sceneName; }
+      set { _sceneName = value; }
+    }
+    
+    private int _sceneId = default(int);
+    /// <summary>
+    /// A sceneId of 0 is omitted and reads back as 0.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sceneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int sceneId
+    {
+      get { return _sceneId; }
+      set { _sceneId = value; }
+    }
+  
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
+
+#pragma warning restore CS1591, CS0612, CS3021
