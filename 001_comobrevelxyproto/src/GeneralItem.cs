@@ -54,6 +54,14 @@ namespace com.obrevel.xy.proto
       get { return _description; }
       set { _description = value; }
     }
+    private bool _ignoreCapacity = default(bool);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"ignoreCapacity", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool ignoreCapacity
+    {
+      get { return _ignoreCapacity; }
+      set { _ignoreCapacity = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -575,6 +575,21 @@ namespace com.obrevel.xy.proto
 			get { return _simpleBattlePropertiesDto; }
 			set { _simpleBattlePropertiesDto = value; }
 		}
+		private readonly List<int> _trickGrade = new List<int>();
+		[global::ProtoBuf.ProtoMember(71, Name=@"trickGrade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public List<int> trickGrade
+		{
+			get { return _trickGrade; }
+		}
+		
+		private string _battleMp = "";
+		[global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"battleMp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string battleMp
+		{
+			get { return _battleMp; }
+			set { _battleMp = value; }
+		}
 		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
 		/// Unknown fields are stored lazily; nothing is allocated unless the library asks with

@@ -494,6 +494,12 @@ namespace com.obrevel.xy.proto {
     
     private int _openServerSaleDays = default(int);
     
+    private int _vipId = default(int);
+    
+    private int _showVipId = default(int);
+    
+    private int _sortNumber = default(int);
+    
     public MallItem() {}
     
 
@@ -575,6 +581,30 @@ namespace com.obrevel.xy.proto {
     {
       get { return _openServerSaleDays; }
       set { _openServerSaleDays = value; }
+    }
+
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"vipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int vipId
+    {
+      get { return _vipId; }
+      set { _vipId = value; }
+    }
+
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"showVipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int showVipId
+    {
+      get { return _showVipId; }
+      set { _showVipId = value; }
+    }
+
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"sortNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int sortNumber
+    {
+      get { return _sortNumber; }
+      set { _sortNumber = value; }
     }
     IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

@@ -48,6 +48,14 @@ namespace com.obrevel.xy.proto
       get { return _opt; }
       set { _opt = value; }
     }
+    private bool _tip = default(bool);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"tip", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool tip
+    {
+      get { return _tip; }
+      set { _tip = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -30,6 +30,24 @@ namespace com.obrevel.xy.proto {
     private int _pvePlayerExpRate = default(int);
     private int _pvePetExpRate = default(int);
     private int _freeTransmitTimes = default(int);
+    private int _gameOnHookTime = default(int);
+    private int _gameOverTime = default(int);
+    private string _description = "";
+    private int _towerChallengeTime = default(int);
+    private int _catchPetRate = default(int);
+    private int _gemMixRate = default(int);
+    private bool _openVipHole = false;
+    private int _pact = default(int);
+    private int _extraRewardTaskCount = default(int);
+    private readonly global::System.Collections.Generic.List<bool> _cornucopia = new global::System.Collections.Generic.List<bool>();
+    private bool _openVipMall = false;
+    private bool _openTowerGlod = false;
+    private bool _ingoreStair = false;
+    private int _refineCritRate = default(int);
+    private int _maxStarId = default(int);
+    private int _maxRefineCount = default(int);
+    private int _maxWaterCount = default(int);
+    private int _restoreWaterCount = default(int);
     /// <summary>
     /// Holds fields whose numbers this class does not declare. They survive a deserialize then
     /// serialize round trip instead of being dropped, so a peer can add fields without breaking
@@ -141,6 +159,112 @@ namespace com.obrevel.xy.proto {
     public int freeTransmitTimes {
       get { return _freeTransmitTimes; }
       set { _freeTransmitTimes = value; }
+    }
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"gameOnHookTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int gameOnHookTime {
+      get { return _gameOnHookTime; }
+      set { _gameOnHookTime = value; }
+    }
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"gameOverTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int gameOverTime {
+      get { return _gameOverTime; }
+      set { _gameOverTime = value; }
+    }
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"description", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string description {
+      get { return _description; }
+      set { _description = value; }
+    }
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"towerChallengeTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int towerChallengeTime {
+      get { return _towerChallengeTime; }
+      set { _towerChallengeTime = value; }
+    }
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"catchPetRate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int catchPetRate {
+      get { return _catchPetRate; }
+      set { _catchPetRate = value; }
+    }
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"gemMixRate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int gemMixRate {
+      get { return _gemMixRate; }
+      set { _gemMixRate = value; }
+    }
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"openVipHole", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool openVipHole {
+      get { return _openVipHole; }
+      set { _openVipHole = value; }
+    }
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"pact", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int pact {
+      get { return _pact; }
+      set { _pact = value; }
+    }
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"extraRewardTaskCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int extraRewardTaskCount {
+      get { return _extraRewardTaskCount; }
+      set { _extraRewardTaskCount = value; }
+    }
+    [global::ProtoBuf.ProtoMember(34, Name=@"cornucopia", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<bool> cornucopia {
+      get { return _cornucopia; }
+    }
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"openVipMall", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool openVipMall {
+      get { return _openVipMall; }
+      set { _openVipMall = value; }
+    }
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"openTowerGlod", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool openTowerGlod {
+      get { return _openTowerGlod; }
+      set { _openTowerGlod = value; }
+    }
+    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"ingoreStair", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(bool))]
+    public bool ingoreStair {
+      get { return _ingoreStair; }
+      set { _ingoreStair = value; }
+    }
+    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"refineCritRate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int refineCritRate {
+      get { return _refineCritRate; }
+      set { _refineCritRate = value; }
+    }
+    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"maxStarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxStarId {
+      get { return _maxStarId; }
+      set { _maxStarId = value; }
+    }
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"maxRefineCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxRefineCount {
+      get { return _maxRefineCount; }
+      set { _maxRefineCount = value; }
+    }
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"maxWaterCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxWaterCount {
+      get { return _maxWaterCount; }
+      set { _maxWaterCount = value; }
+    }
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"restoreWaterCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int restoreWaterCount {
+      get { return _restoreWaterCount; }
+      set { _restoreWaterCount = value; }
     }
     /// <summary>
     /// Lets protobuf-net reach the unknown-field store. The object is created on demand only when

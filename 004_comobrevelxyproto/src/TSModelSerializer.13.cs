@@ -13,7 +13,7 @@ namespace com.obrevel.xy.proto {
             // | Varint) followed by 0xAC 0x02.
             var tmp = (obj).value;
             if ((tmp) != (0L)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Negative values are still varints, so they sign-extend to the full ten bytes
                 // rather than getting a shorter zigzag encoding.
                 ProtoBuf.ProtoWriter.WriteInt64((tmp), dest);
@@ -68,7 +68,7 @@ namespace com.obrevel.xy.proto {
             }
             var tmp = (obj).id;
             if ((tmp) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp), dest);
             }
             var tmp1 = (obj).description;
@@ -87,7 +87,7 @@ namespace com.obrevel.xy.proto {
                 var tmp5 = tmp3.GetEnumerator();
                 while (tmp5.MoveNext()) {
                     var tmp4 = tmp5.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((tmp4), dest);
                 }
             }
@@ -99,7 +99,7 @@ namespace com.obrevel.xy.proto {
                 var tmp8 = tmp3.GetEnumerator();
                 while (tmp8.MoveNext()) {
                     var tmp7 = tmp8.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((tmp7), dest);
                 }
             }
@@ -154,7 +154,7 @@ namespace com.obrevel.xy.proto {
                             // exhausted. Accepting both forms lets either style of writer
                             // interoperate.
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 tmp2.Add(source.ReadInt32());
                             }
                             // EndSubItem must pair with the StartSubItem token so the reader's
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto {
                             }             while (source.TryReadFieldHeader((tmp6)));
                         } else {
                             var tmp7 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 tmp5.Add(source.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem((tmp7), source);
@@ -207,34 +207,34 @@ namespace com.obrevel.xy.proto {
             }
             var tmp = (obj).id;
             if ((tmp) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp), dest);
             }
             var tmp1 = (obj).goodsId;
             if ((tmp1) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp1), dest);
             }
             var tmp2 = (obj).countLimit;
             if ((tmp2) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp2), dest);
             }
             var tmp3 = (obj).rate;
             if ((tmp3) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp3), dest);
             }
             var tmp4 = (obj).type;
             if ((tmp4) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp4), dest);
             }
             var tmp5 = (obj).enable;
             // enable uses the same zero-skip, so 0 is never sent and a reader sees it only as the
             // default.
             if ((tmp5) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp5), dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
@@ -310,12 +310,12 @@ namespace com.obrevel.xy.proto {
             }
             var tmp = (obj).itemId;
             if ((tmp) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp), dest);
             }
             var tmp1 = (obj).itemCount;
             if ((tmp1) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp1), dest);
             }
             var tmp2 = (obj).parentItemDto;
@@ -392,12 +392,12 @@ namespace com.obrevel.xy.proto {
             }
             var tmp = (obj).id;
             if ((tmp) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp), dest);
             }
             var tmp1 = (obj).index;
             if ((tmp1) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp1), dest);
             }
             var tmp2 = (obj).title;
@@ -407,12 +407,12 @@ namespace com.obrevel.xy.proto {
             }
             var tmp3 = (obj).type;
             if ((tmp3) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp3), dest);
             }
             var tmp4 = (obj).param;
             if ((tmp4) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp4), dest);
             }
             // Every element is written, including empty strings, so the number of lines survives
@@ -430,12 +430,12 @@ namespace com.obrevel.xy.proto {
             }
             var tmp9 = (obj).chapterId;
             if ((tmp9) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp9), dest);
             }
             var tmp10 = (obj).plotId;
             if ((tmp10) != (0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((tmp10), dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
@@ -543,7 +543,7 @@ namespace com.obrevel.xy.proto {
                 var tmp3 = tmp1.GetEnumerator();
                 while (tmp3.MoveNext()) {
                     var tmp2 = tmp3.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((tmp2), dest);
                 }
             }
@@ -576,7 +576,7 @@ namespace com.obrevel.xy.proto {
                             }             while (source.TryReadFieldHeader((tmp1)));
                         } else {
                             var tmp2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 tmp.Add(source.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem((tmp2), source);
@@ -625,7 +625,7 @@ namespace com.obrevel.xy.proto {
                 var tmp3 = tmp1.GetEnumerator();
                 while (tmp3.MoveNext()) {
                     var tmp2 = tmp3.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((tmp2), dest);
                 }
             }
@@ -654,7 +654,7 @@ namespace com.obrevel.xy.proto {
                             }             while (source.TryReadFieldHeader((tmp1)));
                         } else {
                             var tmp2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 tmp.Add(source.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem((tmp2), source);

@@ -11,13 +11,13 @@ namespace com.obrevel.xy.proto {
     /// the first field, so a caller-supplied instance is filled in place. An empty message still
     /// yields a new object, never null.
     /// </summary>
-    private static TSModel.MissionDialog Read(TSModel.MissionDialog instance, ProtoBuf.ProtoReader source) {
+    private static MissionDialog Read(MissionDialog instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               // NoteObject registers the new object with the reader before any field is read. It
               // has to stay ahead of field reads so that reference tracking sees this object when
               // its children are read.
@@ -31,7 +31,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 2:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -51,7 +51,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 3:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -67,7 +67,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 4:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -78,7 +78,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 5:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -94,7 +94,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 6:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -112,7 +112,7 @@ namespace com.obrevel.xy.proto {
           // then emits it back unchanged.
           default:
             if (instance == null) {
-              TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+              MissionDialog tmp = new MissionDialog();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -124,7 +124,7 @@ namespace com.obrevel.xy.proto {
       // This is reached when the stream holds no fields at all (length 0). It keeps the rule that
       // Read never returns null.
       if (instance == null) {
-        TSModel.MissionDialog tmp = new TSModel.MissionDialog();
+        MissionDialog tmp = new MissionDialog();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -136,11 +136,11 @@ namespace com.obrevel.xy.proto {
     /// MissionSubmitCondition has no known fields. Its whole wire content is whatever was captured
     /// as extension data, so a round trip reproduces the unknown bytes and nothing else.
     /// </summary>
-    private static void Write(TSModel.MissionSubmitCondition instance, ProtoBuf.ProtoWriter dest) {
+    private static void Write(MissionSubmitCondition instance, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass would carry members this fixed layout cannot
       // describe, so it is rejected instead of being written partially.
-      if ((object)instance.GetType() != typeof(TSModel.MissionSubmitCondition)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.MissionSubmitCondition), instance.GetType());
+      if ((object)instance.GetType() != typeof(MissionSubmitCondition)) {
+        ThrowUnexpectedSubtype(typeof(MissionSubmitCondition), instance.GetType());
       }
       #pragma warning disable CS0612, CS0618
       #pragma warning restore CS0612, CS0618
@@ -152,11 +152,11 @@ namespace com.obrevel.xy.proto {
     /// Every field goes to extension data, whatever its number. An empty payload gives a new, empty
     /// instance.
     /// </summary>
-    private static TSModel.MissionSubmitCondition Read(TSModel.MissionSubmitCondition instance, ProtoBuf.ProtoReader source) {
+    private static MissionSubmitCondition Read(MissionSubmitCondition instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         if (instance == null) {
-          TSModel.MissionSubmitCondition tmp = new TSModel.MissionSubmitCondition();
+          MissionSubmitCondition tmp = new MissionSubmitCondition();
           ProtoBuf.ProtoReader.NoteObject(tmp, source);
           instance = tmp;
         }
@@ -164,7 +164,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.MissionSubmitCondition tmp = new TSModel.MissionSubmitCondition();
+        MissionSubmitCondition tmp = new MissionSubmitCondition();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -177,16 +177,16 @@ namespace com.obrevel.xy.proto {
     /// are omitted, so after reading they come back as the defaults. Zero therefore cannot be told
     /// apart from "not sent".
     /// </summary>
-    private static void Write(TSModel.MissionTarget instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.MissionTarget)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.MissionTarget), instance.GetType());
+    private static void Write(MissionTarget instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(MissionTarget)) {
+        ThrowUnexpectedSubtype(typeof(MissionTarget), instance.GetType());
       }
       int tmp1 = instance.id;
       // Int32 uses plain varint encoding. For example, id 150 becomes header byte 0x08 followed by
       // 0x96 0x01, three bytes in all. A negative id takes ten bytes because it is sign-extended
       // to 64 bits.
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       string tmp2 = instance.name;
@@ -197,7 +197,7 @@ namespace com.obrevel.xy.proto {
       }
       int tmp3 = instance.npcMonsterId;
       if (tmp3 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
       }
       #pragma warning disable CS0612, CS0618
@@ -208,13 +208,13 @@ namespace com.obrevel.xy.proto {
     /// Decodes a MissionTarget. Fields may arrive in any order, and a repeated scalar field
     /// overwrites the value read before it.
     /// </summary>
-    private static TSModel.MissionTarget Read(TSModel.MissionTarget instance, ProtoBuf.ProtoReader source) {
+    private static MissionTarget Read(MissionTarget instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.MissionTarget tmp = new TSModel.MissionTarget();
+              MissionTarget tmp = new MissionTarget();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -225,7 +225,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 2:
             if (instance == null) {
-              TSModel.MissionTarget tmp = new TSModel.MissionTarget();
+              MissionTarget tmp = new MissionTarget();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -235,7 +235,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 3:
             if (instance == null) {
-              TSModel.MissionTarget tmp = new TSModel.MissionTarget();
+              MissionTarget tmp = new MissionTarget();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -246,7 +246,7 @@ namespace com.obrevel.xy.proto {
             }break;
           default:
             if (instance == null) {
-              TSModel.MissionTarget tmp = new TSModel.MissionTarget();
+              MissionTarget tmp = new MissionTarget();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -256,7 +256,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.MissionTarget tmp = new TSModel.MissionTarget();
+        MissionTarget tmp = new MissionTarget();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -268,18 +268,18 @@ namespace com.obrevel.xy.proto {
     /// Writes a Monster. Numbers 8, 15, 23 and 24 are not used here. If a stream contains them,
     /// they arrive through extension data, and AppendExtensionData at the end writes them back out.
     /// </summary>
-    private static void Write(TSModel.Monster instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.Monster)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.Monster), instance.GetType());
+    private static void Write(Monster instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(Monster)) {
+        ThrowUnexpectedSubtype(typeof(Monster), instance.GetType());
       }
       int tmp1 = instance.id;
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       int tmp2 = instance.grade;
       if (tmp2 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
       }
       string tmp3 = instance.name;
@@ -289,29 +289,29 @@ namespace com.obrevel.xy.proto {
       }
       int tmp4 = instance.missionTargetId;
       if (tmp4 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
       }
       int tmp5 = instance.gameAiId;
       if (tmp5 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
       }
       int tmp6 = instance.petId;
       if (tmp6 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
       }
       int tmp7 = instance.nature;
       if (tmp7 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
       }
       int tmp8 = instance.moodId;
       if (tmp8 != default(int)) {
         // moodId goes out as field 9, not 8. Its field header is (9 << 3) | 0 = 72, which still
         // fits in one byte.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
       }
       // List elements are written unpacked, each with its own header. A null list and an empty
@@ -320,72 +320,72 @@ namespace com.obrevel.xy.proto {
       if (tmp9 != null) {
         System.Collections.Generic.List<int> list = tmp9;
         foreach (int item in list) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
       int tmp10 = instance.skillPoint;
       if (tmp10 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
       }
       System.Collections.Generic.List<int> tmp11 = instance.skillSeriesId;
       if (tmp11 != null) {
         System.Collections.Generic.List<int> list = tmp11;
         foreach (int item in list) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
       int tmp12 = instance.batter;
       if (tmp12 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
       }
       int tmp13 = instance.seat;
       if (tmp13 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
       }
       int tmp14 = instance.tollgateId;
       if (tmp14 != default(int)) {
         // From field 16 upward a header needs two bytes. For example, (16 << 3) | 0 = 128 is
         // encoded as 0x80 0x01.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest);
       }
       int tmp15 = instance.fallItemId;
       if (tmp15 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
       }
       int tmp16 = instance.missionFallItemId;
       if (tmp16 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest);
       }
       int tmp17 = instance.missionId;
       if (tmp17 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest);
       }
       int tmp18 = instance.fallPetId;
       if (tmp18 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp18, dest);
       }
       int tmp19 = instance.fallPetRate;
       if (tmp19 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp19, dest);
       }
-      System.Collections.Generic.List<TSModel.RoundCustomer> tmp20 = instance.roundCustomer;
+      System.Collections.Generic.List<RoundCustomer> tmp20 = instance.roundCustomer;
       if (tmp20 != null) {
-        System.Collections.Generic.List<TSModel.RoundCustomer> list = tmp20;
+        System.Collections.Generic.List<RoundCustomer> list = tmp20;
         // Each RoundCustomer is written as a length-prefixed sub-message. The field-22 header is
         // (22 << 3) | 2 = 178, encoded as 0xB2 0x01. StartSubItem and EndSubItem must always be
         // paired, because EndSubItem is where the length is settled.
-        foreach (TSModel.RoundCustomer item in list) {
+        foreach (RoundCustomer item in list) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -394,23 +394,23 @@ namespace com.obrevel.xy.proto {
       }
       int tmp22 = instance.combatType;
       if (tmp22 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp22, dest);
       }
       bool tmp23 = instance.additionable;
       // Only true is written, as varint 1. A false value is omitted, the same as the int defaults.
       if (tmp23) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp23, dest);
       }
       int tmp24 = instance.monsterGradeId;
       if (tmp24 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
       }
       int tmp25 = instance.catchRate;
       if (tmp25 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp25, dest);
       }
       #pragma warning disable CS0612, CS0618
@@ -421,13 +421,13 @@ namespace com.obrevel.xy.proto {
     /// Decodes a Monster. The repeated int fields accept both packed and unpacked forms, even
     /// though Write only emits the unpacked form.
     /// </summary>
-    private static TSModel.Monster Read(TSModel.Monster instance, ProtoBuf.ProtoReader source) {
+    private static Monster Read(Monster instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -438,7 +438,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 2:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -449,7 +449,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 3:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -459,7 +459,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 4:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -470,7 +470,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 5:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -481,7 +481,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 6:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -492,7 +492,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 7:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -503,7 +503,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 9:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -514,7 +514,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 10:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -528,7 +528,7 @@ namespace com.obrevel.xy.proto {
             // the reader stopped exactly at its end.
             if (source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 obj.Add(source.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -543,7 +543,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 11:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -554,7 +554,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 12:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto {
             }
             if (source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 obj.Add(source.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 13:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -589,7 +589,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 14:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -600,7 +600,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 16:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -611,7 +611,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 17:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 18:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -633,7 +633,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 19:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -644,7 +644,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 20:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -655,7 +655,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 21:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -666,14 +666,14 @@ namespace com.obrevel.xy.proto {
             }break;
           case 22:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
             {
-            System.Collections.Generic.List<TSModel.RoundCustomer> obj = instance.roundCustomer;
+            System.Collections.Generic.List<RoundCustomer> obj = instance.roundCustomer;
             if (obj == null) {
-              obj = new System.Collections.Generic.List<TSModel.RoundCustomer>();
+              obj = new System.Collections.Generic.List<RoundCustomer>();
             }
             // Each element is a separate length-prefixed sub-message. Passing default for the
             // instance makes Read create a fresh RoundCustomer for every element, so elements
@@ -681,7 +681,7 @@ namespace com.obrevel.xy.proto {
             int lastFieldNumber = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              TSModel.RoundCustomer item = Read(default(TSModel.RoundCustomer), source);
+              RoundCustomer item = Read(default(RoundCustomer), source);
               // EndSubItem has to follow the nested Read. It restores the outer message's limit,
               // and it fails if the nested read did not stop at the sub-message's end.
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -690,7 +690,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 25:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -701,7 +701,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 26:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -713,7 +713,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 27:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -724,7 +724,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 28:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -735,7 +735,7 @@ namespace com.obrevel.xy.proto {
             }break;
           default:
             if (instance == null) {
-              TSModel.Monster tmp = new TSModel.Monster();
+              Monster tmp = new Monster();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -745,7 +745,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.Monster tmp = new TSModel.Monster();
+        Monster tmp = new Monster();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -756,28 +756,28 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Writes a MonsterGrade. All four values are int32 varints and are omitted when they are zero.
     /// </summary>
-    private static void Write(TSModel.MonsterGrade instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.MonsterGrade)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.MonsterGrade), instance.GetType());
+    private static void Write(MonsterGrade instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(MonsterGrade)) {
+        ThrowUnexpectedSubtype(typeof(MonsterGrade), instance.GetType());
       }
       int tmp1 = instance.id;
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       int tmp2 = instance.petExp;
       if (tmp2 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
       }
       int tmp3 = instance.exp;
       if (tmp3 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
       }
       int tmp4 = instance.silver;
       if (tmp4 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
       }
       #pragma warning disable CS0612, CS0618
@@ -788,13 +788,13 @@ namespace com.obrevel.xy.proto {
     /// Decodes a MonsterGrade. Fields that do not appear keep the values the instance already had,
     /// which is 0 on a fresh object.
     /// </summary>
-    private static TSModel.MonsterGrade Read(TSModel.MonsterGrade instance, ProtoBuf.ProtoReader source) {
+    private static MonsterGrade Read(MonsterGrade instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+              MonsterGrade tmp = new MonsterGrade();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -805,7 +805,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 2:
             if (instance == null) {
-              TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+              MonsterGrade tmp = new MonsterGrade();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -816,7 +816,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 3:
             if (instance == null) {
-              TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+              MonsterGrade tmp = new MonsterGrade();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -827,7 +827,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 4:
             if (instance == null) {
-              TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+              MonsterGrade tmp = new MonsterGrade();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -838,7 +838,7 @@ namespace com.obrevel.xy.proto {
             }break;
           default:
             if (instance == null) {
-              TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+              MonsterGrade tmp = new MonsterGrade();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -848,7 +848,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.MonsterGrade tmp = new TSModel.MonsterGrade();
+        MonsterGrade tmp = new MonsterGrade();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -859,13 +859,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// MonsterGradeAddition carries only id. Every other field is kept through extension data.
     /// </summary>
-    private static void Write(TSModel.MonsterGradeAddition instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.MonsterGradeAddition)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.MonsterGradeAddition), instance.GetType());
+    private static void Write(MonsterGradeAddition instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(MonsterGradeAddition)) {
+        ThrowUnexpectedSubtype(typeof(MonsterGradeAddition), instance.GetType());
       }
       int tmp1 = instance.id;
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       #pragma warning disable CS0612, CS0618
@@ -875,13 +875,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Decodes a MonsterGradeAddition. Any number other than 1 is kept as extension data.
     /// </summary>
-    private static TSModel.MonsterGradeAddition Read(TSModel.MonsterGradeAddition instance, ProtoBuf.ProtoReader source) {
+    private static MonsterGradeAddition Read(MonsterGradeAddition instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.MonsterGradeAddition tmp = new TSModel.MonsterGradeAddition();
+              MonsterGradeAddition tmp = new MonsterGradeAddition();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -892,7 +892,7 @@ namespace com.obrevel.xy.proto {
             }break;
           default:
             if (instance == null) {
-              TSModel.MonsterGradeAddition tmp = new TSModel.MonsterGradeAddition();
+              MonsterGradeAddition tmp = new MonsterGradeAddition();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -902,7 +902,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.MonsterGradeAddition tmp = new TSModel.MonsterGradeAddition();
+        MonsterGradeAddition tmp = new MonsterGradeAddition();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -913,13 +913,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Writes a Mood. Its id and name follow the same default-omission rule as the other messages.
     /// </summary>
-    private static void Write(TSModel.Mood instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.Mood)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.Mood), instance.GetType());
+    private static void Write(Mood instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(Mood)) {
+        ThrowUnexpectedSubtype(typeof(Mood), instance.GetType());
       }
       int tmp1 = instance.id;
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       string tmp2 = instance.name;
@@ -934,13 +934,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Decodes a Mood. A null name read from the stream leaves the previous name in place.
     /// </summary>
-    private static TSModel.Mood Read(TSModel.Mood instance, ProtoBuf.ProtoReader source) {
+    private static Mood Read(Mood instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if (instance == null) {
-              TSModel.Mood tmp = new TSModel.Mood();
+              Mood tmp = new Mood();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -951,7 +951,7 @@ namespace com.obrevel.xy.proto {
             }break;
           case 2:
             if (instance == null) {
-              TSModel.Mood tmp = new TSModel.Mood();
+              Mood tmp = new Mood();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -961,7 +961,7 @@ namespace com.obrevel.xy.proto {
             }break;
           default:
             if (instance == null) {
-              TSModel.Mood tmp = new TSModel.Mood();
+              Mood tmp = new Mood();
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               instance = tmp;
             }
@@ -971,7 +971,7 @@ namespace com.obrevel.xy.proto {
       }
       #pragma warning disable CS0162
       if (instance == null) {
-        TSModel.Mood tmp = new TSModel.Mood();
+        Mood tmp = new Mood();
         ProtoBuf.ProtoReader.NoteObject(tmp, source);
         instance = tmp;
       }
@@ -983,13 +983,13 @@ namespace com.obrevel.xy.proto {
     /// MountExpNotify writes only exp, as field 1. An exp of 0 produces no known field at all, so
     /// only extension data, if there is any, is written.
     /// </summary>
-    private static void Write(TSModel.MountExpNotify instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(TSModel.MountExpNotify)) {
-        ThrowUnexpectedSubtype(typeof(TSModel.MountExpNotify), instance.GetType());
+    private static void Write(MountExpNotify instance, ProtoBuf.ProtoWriter dest) {
+      if ((object)instance.GetType() != typeof(MountExpNotify)) {
+        ThrowUnexpectedSubtype(typeof(MountExpNotify), instance.GetType());
       }
       int tmp1 = instance.exp;
       if (tmp1 != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
       }
       #pragma warning disable CS0612, CS0618

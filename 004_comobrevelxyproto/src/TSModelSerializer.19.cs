@@ -6,7 +6,7 @@ namespace com.obrevel.xy.proto {
     /// Builds or merges an MpRule from the reader. If a non-null instance is passed, only the
     /// fields present in the stream are overwritten. Absent fields keep their current values.
     /// </summary>
-    private static global::MpRule Read(global::MpRule instance, global::ProtoBuf.ProtoReader source) {
+    private static MpRule Read(MpRule instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, so this
       // loop reads exactly one record.
@@ -17,7 +17,7 @@ namespace com.obrevel.xy.proto {
             // registers the new object with the reader before any field is assigned, which the
             // reader's object tracking relies on.
             if (instance == null) {
-              global::MpRule newInstance = new global::MpRule();
+              MpRule newInstance = new MpRule();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -31,7 +31,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::MpRule newInstance = new global::MpRule();
+              MpRule newInstance = new MpRule();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -46,7 +46,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::MpRule newInstance = new global::MpRule();
+              MpRule newInstance = new MpRule();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -58,7 +58,7 @@ namespace com.obrevel.xy.proto {
           }
           case 4: {
             if (instance == null) {
-              global::MpRule newInstance = new global::MpRule();
+              MpRule newInstance = new MpRule();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -73,7 +73,7 @@ namespace com.obrevel.xy.proto {
           // trip.
           default:
             if (instance == null) {
-              global::MpRule newInstance = new global::MpRule();
+              MpRule newInstance = new MpRule();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -84,7 +84,7 @@ namespace com.obrevel.xy.proto {
       // An empty message (no fields at all) still yields a new instance. Callers therefore never
       // get null back for a present but empty record.
       if (instance == null) {
-        global::MpRule newInstance = new global::MpRule();
+        MpRule newInstance = new MpRule();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -108,7 +108,7 @@ namespace com.obrevel.xy.proto {
       if (num1 != default(int))
       {
         // The field header is one byte here: (1 << 3) | Varint(0) = 0x08. For field 8 it is 0x40.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 uses a plain varint, not zig-zag. 300 takes 2 bytes (0xAC 0x02), but any
         // negative value such as -1 takes 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
@@ -120,7 +120,7 @@ namespace com.obrevel.xy.proto {
       int num2 = instance.phyAttack;
       if (num2 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -130,7 +130,7 @@ namespace com.obrevel.xy.proto {
       int num3 = instance.phyDefense;
       if (num3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -140,7 +140,7 @@ namespace com.obrevel.xy.proto {
       int num4 = instance.magicAttack;
       if (num4 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -150,7 +150,7 @@ namespace com.obrevel.xy.proto {
       int num5 = instance.magicDefense;
       if (num5 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
       }
       else
@@ -160,7 +160,7 @@ namespace com.obrevel.xy.proto {
       int num6 = instance.treat;
       if (num6 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
       }
       else
@@ -170,7 +170,7 @@ namespace com.obrevel.xy.proto {
       int num7 = instance.hp;
       if (num7 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
       }
       else
@@ -180,7 +180,7 @@ namespace com.obrevel.xy.proto {
       int num8 = instance.speed;
       if (num8 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
       }
       else
@@ -196,14 +196,14 @@ namespace com.obrevel.xy.proto {
     /// Builds or merges a Nature. Fields missing from the stream keep the values already on a
     /// passed-in instance.
     /// </summary>
-    private static Nature Read(global::Nature instance, global::ProtoBuf.ProtoReader source) {
+    private static Nature Read(Nature instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       // Reading stops at the end of the current message or sub-item (ReadFieldHeader returns 0).
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -216,7 +216,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -228,7 +228,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -240,7 +240,7 @@ namespace com.obrevel.xy.proto {
           }
           case 4: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -252,7 +252,7 @@ namespace com.obrevel.xy.proto {
           }
           case 5: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -264,7 +264,7 @@ namespace com.obrevel.xy.proto {
           }
           case 6: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -276,7 +276,7 @@ namespace com.obrevel.xy.proto {
           }
           case 7: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -288,7 +288,7 @@ namespace com.obrevel.xy.proto {
           }
           case 8: {
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -302,7 +302,7 @@ namespace com.obrevel.xy.proto {
           // skipped.
           default:
             if (instance == null) {
-              global::Nature newInstance = new global::Nature();
+              Nature newInstance = new Nature();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -313,7 +313,7 @@ namespace com.obrevel.xy.proto {
       // A stream with no fields still produces a fresh Nature, registered through NoteObject like
       // the others.
       if (instance == null) {
-        global::Nature newInstance = new global::Nature();
+        Nature newInstance = new Nature();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -333,7 +333,7 @@ namespace com.obrevel.xy.proto {
       int num1 = instance.id;
       if (num1 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -357,7 +357,7 @@ namespace com.obrevel.xy.proto {
       int num3 = instance.itemConfigId;
       if (num3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -371,13 +371,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads or merges a NewGuyAchievement. Absent fields leave existing values untouched.
     /// </summary>
-    private static NewGuyAchievement Read(global::NewGuyAchievement instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyAchievement Read(NewGuyAchievement instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyAchievement newInstance = new global::NewGuyAchievement();
+              NewGuyAchievement newInstance = new NewGuyAchievement();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -389,7 +389,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyAchievement newInstance = new global::NewGuyAchievement();
+              NewGuyAchievement newInstance = new NewGuyAchievement();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -404,7 +404,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::NewGuyAchievement newInstance = new global::NewGuyAchievement();
+              NewGuyAchievement newInstance = new NewGuyAchievement();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -418,7 +418,7 @@ namespace com.obrevel.xy.proto {
           // send them back.
           default:
             if (instance == null) {
-              global::NewGuyAchievement newInstance = new global::NewGuyAchievement();
+              NewGuyAchievement newInstance = new NewGuyAchievement();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -428,7 +428,7 @@ namespace com.obrevel.xy.proto {
       }
       // An empty record still returns a non-null NewGuyAchievement.
       if (instance == null) {
-        global::NewGuyAchievement newInstance = new global::NewGuyAchievement();
+        NewGuyAchievement newInstance = new NewGuyAchievement();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -448,7 +448,7 @@ namespace com.obrevel.xy.proto {
       int num1 = instance.id;
       if (num1 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -458,7 +458,7 @@ namespace com.obrevel.xy.proto {
       int num2 = instance.achievementId;
       if (num2 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -479,7 +479,7 @@ namespace com.obrevel.xy.proto {
       int num5 = instance.logicId;
       if (num5 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
       }
       else
@@ -503,7 +503,7 @@ namespace com.obrevel.xy.proto {
       int num7 = instance.version;
       if (num7 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
       }
       else
@@ -518,13 +518,13 @@ namespace com.obrevel.xy.proto {
     /// Reads or merges a NewGuyAchievementCondition. Scalars are overwritten, and logicParams
     /// entries are added after any already present.
     /// </summary>
-    private static NewGuyAchievementCondition Read(global::NewGuyAchievementCondition instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyAchievementCondition Read(NewGuyAchievementCondition instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -536,7 +536,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -548,7 +548,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -562,7 +562,7 @@ namespace com.obrevel.xy.proto {
           }
           case 4: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -574,7 +574,7 @@ namespace com.obrevel.xy.proto {
           }
           case 5: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -604,7 +604,7 @@ namespace com.obrevel.xy.proto {
           }
           case 6: {
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -617,7 +617,7 @@ namespace com.obrevel.xy.proto {
           default:
             // Unrecognised fields are held on the instance as extension data.
             if (instance == null) {
-              global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+              NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -627,7 +627,7 @@ namespace com.obrevel.xy.proto {
       }
       // An empty message still gives a new condition object.
       if (instance == null) {
-        global::NewGuyAchievementCondition newInstance = new global::NewGuyAchievementCondition();
+        NewGuyAchievementCondition newInstance = new NewGuyAchievementCondition();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -644,7 +644,7 @@ namespace com.obrevel.xy.proto {
       if (type != typeof(NewGuyAchievementConditionDto)) {
           ThrowUnexpectedSubtype(typeof(NewGuyAchievementConditionDto), type);
       }
-      global::GeneralResponse obj1 = instance.parentNewGuyAchievementConditionDto;
+      GeneralResponse obj1 = instance.parentNewGuyAchievementConditionDto;
       // A null response omits field 1 entirely. There is no marker distinguishing null from
       // absent.
       if (obj1 == null)
@@ -665,7 +665,7 @@ namespace com.obrevel.xy.proto {
       int num3 = instance.conditionId;
       if (num3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -676,7 +676,7 @@ namespace com.obrevel.xy.proto {
       int num4 = instance.state;
       if (num4 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -690,25 +690,25 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads or merges a NewGuyAchievementConditionDto.
     /// </summary>
-    private static NewGuyAchievementConditionDto Read(global::NewGuyAchievementConditionDto instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyAchievementConditionDto Read(NewGuyAchievementConditionDto instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyAchievementConditionDto newInstance = new global::NewGuyAchievementConditionDto();
+              NewGuyAchievementConditionDto newInstance = new NewGuyAchievementConditionDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
             // The existing response is passed in, so a second field 1 in the stream merges into
             // the first instead of replacing it.
-            global::GeneralResponse obj3 = instance.parentNewGuyAchievementConditionDto;
+            GeneralResponse obj3 = instance.parentNewGuyAchievementConditionDto;
             // StartSubItem limits the nested Read to the length-prefixed bytes. EndSubItem then
             // restores the outer position.
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             obj3 = Read(obj3, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            global::GeneralResponse next2 = obj3;
+            GeneralResponse next2 = obj3;
             // Only a non-null result is stored. An existing response is never cleared here.
             if (next2 != null) {
               instance.parentNewGuyAchievementConditionDto = next2;
@@ -717,7 +717,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyAchievementConditionDto newInstance = new global::NewGuyAchievementConditionDto();
+              NewGuyAchievementConditionDto newInstance = new NewGuyAchievementConditionDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -729,7 +729,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::NewGuyAchievementConditionDto newInstance = new global::NewGuyAchievementConditionDto();
+              NewGuyAchievementConditionDto newInstance = new NewGuyAchievementConditionDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -742,7 +742,7 @@ namespace com.obrevel.xy.proto {
           // Unknown fields are kept for re-emission.
           default:
             if (instance == null) {
-              global::NewGuyAchievementConditionDto newInstance = new global::NewGuyAchievementConditionDto();
+              NewGuyAchievementConditionDto newInstance = new NewGuyAchievementConditionDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -752,7 +752,7 @@ namespace com.obrevel.xy.proto {
       }
       // A record with no fields still returns an instance.
       if (instance == null) {
-        global::NewGuyAchievementConditionDto newInstance = new global::NewGuyAchievementConditionDto();
+        NewGuyAchievementConditionDto newInstance = new NewGuyAchievementConditionDto();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto {
       if (type != typeof(NewGuyAchievementDto)) {
           ThrowUnexpectedSubtype(typeof(NewGuyAchievementDto), type);
       }
-      global::GeneralResponse obj1 = instance.parentNewGuyAchievementDto;
+      GeneralResponse obj1 = instance.parentNewGuyAchievementDto;
       // A null response is omitted rather than written as an empty sub-item.
       if (obj1 == null)
       {
@@ -786,7 +786,7 @@ namespace com.obrevel.xy.proto {
       int num3 = instance.achievementId;
       if (num3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -796,18 +796,18 @@ namespace com.obrevel.xy.proto {
       int num4 = instance.state;
       if (num4 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
       {
         // missing value
       }
-      System.Collections.Generic.List<global::NewGuyAchievementConditionDto> list5 = instance.conditions;
+      System.Collections.Generic.List<NewGuyAchievementConditionDto> list5 = instance.conditions;
       // A null or empty conditions list writes no field 4 entries at all.
       if (list5 != null)
       {
-        foreach (global::NewGuyAchievementConditionDto item in list5)
+        foreach (NewGuyAchievementConditionDto item in list5)
         {
           // Every condition is its own length-delimited field 4 entry (header 0x22). Two
           // conditions mean two headers, each with its own length prefix.
@@ -826,22 +826,22 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads or merges a NewGuyAchievementDto. Conditions are appended, not replaced.
     /// </summary>
-    private static NewGuyAchievementDto Read(global::NewGuyAchievementDto instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyAchievementDto Read(NewGuyAchievementDto instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+              NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
             // Merges into an existing response, so repeated field 1 entries combine.
-            global::GeneralResponse obj3 = instance.parentNewGuyAchievementDto;
+            GeneralResponse obj3 = instance.parentNewGuyAchievementDto;
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             obj3 = Read(obj3, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            global::GeneralResponse next2 = obj3;
+            GeneralResponse next2 = obj3;
             // A null read result leaves the current response as it is.
             if (next2 != null) {
               instance.parentNewGuyAchievementDto = next2;
@@ -850,7 +850,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+              NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -862,7 +862,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+              NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -874,13 +874,13 @@ namespace com.obrevel.xy.proto {
           }
           case 4: {
             if (instance == null) {
-              global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+              NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
             // Any list already on the instance is extended. Reading into an instance that holds 2
             // conditions, with 3 in the stream, leaves 5.
-            System.Collections.Generic.List<global::NewGuyAchievementConditionDto> list5 = instance.conditions ?? new System.Collections.Generic.List<global::NewGuyAchievementConditionDto>();
+            System.Collections.Generic.List<NewGuyAchievementConditionDto> list5 = instance.conditions ?? new System.Collections.Generic.List<NewGuyAchievementConditionDto>();
             int fieldNum3;
             do {
               // The field number is re-read on each pass because TryReadFieldHeader advances to
@@ -889,7 +889,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each condition is read into a fresh object (default passed in), so entries never
               // merge with one another.
-              global::NewGuyAchievementConditionDto item = Read(default(global::NewGuyAchievementConditionDto), source);
+              NewGuyAchievementConditionDto item = Read(default(NewGuyAchievementConditionDto), source);
               // Closing the sub-item before adding keeps the reader aligned for the next field 4
               // header.
               global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
@@ -900,7 +900,7 @@ namespace com.obrevel.xy.proto {
           // Unknown fields are retained as extension data.
           default:
             if (instance == null) {
-              global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+              NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -910,7 +910,7 @@ namespace com.obrevel.xy.proto {
       }
       // An empty record still yields a non-null NewGuyAchievementDto.
       if (instance == null) {
-        global::NewGuyAchievementDto newInstance = new global::NewGuyAchievementDto();
+        NewGuyAchievementDto newInstance = new NewGuyAchievementDto();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -931,7 +931,7 @@ namespace com.obrevel.xy.proto {
       // An achievementId of zero is not sent.
       if (num1 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -941,7 +941,7 @@ namespace com.obrevel.xy.proto {
       int num2 = instance.state;
       if (num2 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -955,13 +955,13 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads or merges an update notice. Fields absent from the stream keep their existing values.
     /// </summary>
-    private static NewGuyAchievementUpdateNotify Read(global::NewGuyAchievementUpdateNotify instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyAchievementUpdateNotify Read(NewGuyAchievementUpdateNotify instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyAchievementUpdateNotify newInstance = new global::NewGuyAchievementUpdateNotify();
+              NewGuyAchievementUpdateNotify newInstance = new NewGuyAchievementUpdateNotify();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -973,7 +973,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyAchievementUpdateNotify newInstance = new global::NewGuyAchievementUpdateNotify();
+              NewGuyAchievementUpdateNotify newInstance = new NewGuyAchievementUpdateNotify();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -986,7 +986,7 @@ namespace com.obrevel.xy.proto {
           // Unknown fields are preserved.
           default:
             if (instance == null) {
-              global::NewGuyAchievementUpdateNotify newInstance = new global::NewGuyAchievementUpdateNotify();
+              NewGuyAchievementUpdateNotify newInstance = new NewGuyAchievementUpdateNotify();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -996,7 +996,7 @@ namespace com.obrevel.xy.proto {
       }
       // An empty notice still produces an instance.
       if (instance == null) {
-        global::NewGuyAchievementUpdateNotify newInstance = new global::NewGuyAchievementUpdateNotify();
+        NewGuyAchievementUpdateNotify newInstance = new NewGuyAchievementUpdateNotify();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }
@@ -1013,7 +1013,7 @@ namespace com.obrevel.xy.proto {
       if (type != typeof(NewGuyBenefitDto)) {
           ThrowUnexpectedSubtype(typeof(NewGuyBenefitDto), type);
       }
-      global::GeneralResponse obj1 = instance.parentNewGuyBenefitDto;
+      GeneralResponse obj1 = instance.parentNewGuyBenefitDto;
       // A null response omits field 1.
       if (obj1 == null)
       {
@@ -1031,7 +1031,7 @@ namespace com.obrevel.xy.proto {
       int num3 = instance.remainTime;
       if (num3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -1041,7 +1041,7 @@ namespace com.obrevel.xy.proto {
       int num4 = instance.remainPointTimes;
       if (num4 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -1051,7 +1051,7 @@ namespace com.obrevel.xy.proto {
       int num5 = instance.pointCd;
       if (num5 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
       }
       else
@@ -1061,7 +1061,7 @@ namespace com.obrevel.xy.proto {
       int num6 = instance.goldTimes;
       if (num6 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
       }
       else
@@ -1071,7 +1071,7 @@ namespace com.obrevel.xy.proto {
       int num7 = instance.goldCd;
       if (num7 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
       }
       else
@@ -1081,7 +1081,7 @@ namespace com.obrevel.xy.proto {
       int num8 = instance.maxGoldTimes;
       if (num8 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
       }
       else
@@ -1095,22 +1095,22 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads or merges a NewGuyBenefitDto. Absent counters keep their prior values.
     /// </summary>
-    private static NewGuyBenefitDto Read(global::NewGuyBenefitDto instance, global::ProtoBuf.ProtoReader source) {
+    private static NewGuyBenefitDto Read(NewGuyBenefitDto instance, global::ProtoBuf.ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
             // Merges into any response already present.
-            global::GeneralResponse obj3 = instance.parentNewGuyBenefitDto;
+            GeneralResponse obj3 = instance.parentNewGuyBenefitDto;
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             obj3 = Read(obj3, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            global::GeneralResponse next2 = obj3;
+            GeneralResponse next2 = obj3;
             // A null result does not clear the existing response.
             if (next2 != null) {
               instance.parentNewGuyBenefitDto = next2;
@@ -1119,7 +1119,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1131,7 +1131,7 @@ namespace com.obrevel.xy.proto {
           }
           case 3: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1143,7 +1143,7 @@ namespace com.obrevel.xy.proto {
           }
           case 4: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1155,7 +1155,7 @@ namespace com.obrevel.xy.proto {
           }
           case 5: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1167,7 +1167,7 @@ namespace com.obrevel.xy.proto {
           }
           case 6: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1179,7 +1179,7 @@ namespace com.obrevel.xy.proto {
           }
           case 7: {
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1192,7 +1192,7 @@ namespace com.obrevel.xy.proto {
           // Unknown fields are stored for later writing.
           default:
             if (instance == null) {
-              global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+              NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
               global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
               instance = newInstance;
             }
@@ -1202,7 +1202,7 @@ namespace com.obrevel.xy.proto {
       }
       // An empty stream still returns a new NewGuyBenefitDto.
       if (instance == null) {
-        global::NewGuyBenefitDto newInstance = new global::NewGuyBenefitDto();
+        NewGuyBenefitDto newInstance = new NewGuyBenefitDto();
         global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
       }

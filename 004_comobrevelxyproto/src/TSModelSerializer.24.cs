@@ -23,7 +23,7 @@ namespace com.obrevel.xy.proto
             {
                 // The tag is (field << 3) | wire type, so field 1 as a varint gives 0x08. A value
                 // of 300 then follows as the two bytes 0xAC 0x02.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Negative values are sign-extended to 64 bits, so -1 costs ten bytes here while 1
                 // costs one.
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
@@ -32,14 +32,14 @@ namespace com.obrevel.xy.proto
             int tmp1 = obj.onlineTime;
             if (tmp1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             }
 
             int tmp2 = obj.itemConfigId;
             if (tmp2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
 
@@ -82,28 +82,28 @@ namespace com.obrevel.xy.proto
             int tmp1 = obj.index;
             if (tmp1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             }
 
             int tmp2 = obj.count;
             if (tmp2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
 
             int tmp3 = obj.itemId;
             if (tmp3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
 
             int tmp4 = obj.bindType;
             if (tmp4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
             }
 
@@ -130,7 +130,7 @@ namespace com.obrevel.xy.proto
             {
                 // Field 8 as a varint gives the tag 0x40. A negative expireAt costs ten bytes,
                 // like a negative int32.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp7, dest);
             }
 
@@ -151,7 +151,7 @@ namespace com.obrevel.xy.proto
             int tmp0 = obj.backpackId;
             if (tmp0 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
             }
 
@@ -193,7 +193,7 @@ namespace com.obrevel.xy.proto
                         // Written unpacked, with one field-3 header per value; the reader accepts
                         // both this and the packed form. For example, [5, 7] is written as 0x18
                         // 0x05 0x18 0x07.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_item, dest);
                 }
             }
@@ -201,7 +201,7 @@ namespace com.obrevel.xy.proto
             int tmp3 = obj.traceTypeId;
             if (tmp3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
 
@@ -235,7 +235,7 @@ namespace com.obrevel.xy.proto
             {
                 // An hp of 0 is not sent, so the receiver keeps whatever hp it already holds or
                 // its default.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             }
 
@@ -587,7 +587,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken tmp5_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // HasSubValue stops at the end of the packed block's declared length,
                             // so an empty block adds nothing.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 tmp5.Add((global::System.Int32)source.ReadInt32());
                             }

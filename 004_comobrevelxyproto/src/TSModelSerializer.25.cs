@@ -13,7 +13,7 @@ namespace com.obrevel.xy.proto
 			int id = pet.id;
 			if (id != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 			}
 
@@ -27,14 +27,14 @@ namespace com.obrevel.xy.proto
 			int intimate = pet.intimate;
 			if (intimate != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(intimate, writer);
 			}
 
 			int grade = pet.grade;
 			if (grade != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
 			}
 
@@ -48,49 +48,49 @@ namespace com.obrevel.xy.proto
 			int raceId = pet.raceId;
 			if (raceId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(raceId, writer);
 			}
 
 			int nature = pet.nature;
 			if (nature != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(nature, writer);
 			}
 
 			int variety = pet.variety;
 			if (variety != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(variety, writer);
 			}
 
 			int scale = pet.scale;
 			if (scale != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(scale, writer);
 			}
 
 			int population = pet.population;
 			if (population != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(population, writer);
 			}
 
 			int level = pet.level;
 			if (level != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 			}
 
 			int moodId = pet.moodId;
 			if (moodId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(moodId, writer);
 			}
 
@@ -101,7 +101,7 @@ namespace com.obrevel.xy.proto
 				intList = skillSeriesIds;
 				foreach (int value in intList)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -112,7 +112,7 @@ namespace com.obrevel.xy.proto
 				intList = trickIds;
 				foreach (int value in intList)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -120,91 +120,91 @@ namespace com.obrevel.xy.proto
 			int degree = pet.degree;
 			if (degree != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(degree, writer);
 			}
 
 			int materialValue = pet.materialValue;
 			if (materialValue != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(materialValue, writer);
 			}
 
 			int resultValue = pet.resultValue;
 			if (resultValue != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(resultValue, writer);
 			}
 
 			int composeMaterialId = pet.composeMateridlId;
 			if (composeMaterialId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(composeMaterialId, writer);
 			}
 
 			int composeMaterialNum = pet.composeMaterialNum;
 			if (composeMaterialNum != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(composeMaterialNum, writer);
 			}
 
 			int powerGrowing = pet.powerGrowing;
 			if (powerGrowing != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(powerGrowing, writer);
 			}
 
 			int agilityGrowing = pet.agilityGrowing;
 			if (agilityGrowing != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(agilityGrowing, writer);
 			}
 
 			int intelligenceGrowing = pet.intelligenceGrowing;
 			if (intelligenceGrowing != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(intelligenceGrowing, writer);
 			}
 
 			int enduranceGrowing = pet.enduranceGrowing;
 			if (enduranceGrowing != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(enduranceGrowing, writer);
 			}
 
 			int spiritGrowing = pet.spiritGrowing;
 			if (spiritGrowing != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(spiritGrowing, writer);
 			}
 
 			int gameAiId = pet.gameAiId;
 			if (gameAiId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(gameAiId, writer);
 			}
 
 			int batter = pet.batter;
 			if (batter != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(batter, writer);
 			}
 
 			int shapeType = pet.shapeType;
 			if (shapeType != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(shapeType, writer);
 			}
 
@@ -214,7 +214,7 @@ namespace com.obrevel.xy.proto
 				intList = equipmentIds;
 				foreach (int value in intList)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -222,14 +222,14 @@ namespace com.obrevel.xy.proto
 			int composeDeSilver = pet.composeDeSilver;
 			if (composeDeSilver != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(composeDeSilver, writer);
 			}
 
 			int guideOrder = pet.guideOrder;
 			if (guideOrder != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(guideOrder, writer);
 			}
 
@@ -247,91 +247,91 @@ namespace com.obrevel.xy.proto
 			int minPower = pet.minPower;
 			if (minPower != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(minPower, writer);
 			}
 
 			int maxPower = pet.maxPower;
 			if (maxPower != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxPower, writer);
 			}
 
 			int minAgility = pet.minAgility;
 			if (minAgility != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(minAgility, writer);
 			}
 
 			int maxAgility = pet.maxAgility;
 			if (maxAgility != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxAgility, writer);
 			}
 
 			int minIntelligence = pet.minIntelligence;
 			if (minIntelligence != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(minIntelligence, writer);
 			}
 
 			int maxIntelligence = pet.maxIntelligence;
 			if (maxIntelligence != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxIntelligence, writer);
 			}
 
 			int minEndurance = pet.minEndurance;
 			if (minEndurance != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(minEndurance, writer);
 			}
 
 			int maxEndurance = pet.maxEndurance;
 			if (maxEndurance != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxEndurance, writer);
 			}
 
 			int minSpirit = pet.minSpirit;
 			if (minSpirit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(minSpirit, writer);
 			}
 
 			int maxSpirit = pet.maxSpirit;
 			if (maxSpirit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxSpirit, writer);
 			}
 
 			int type = pet.type;
 			if (type != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 			}
 
 			int composeRate = pet.composeRate;
 			if (composeRate != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(composeRate, writer);
 			}
 
 			int returnFallItemId = pet.returnFallItemId;
 			if (returnFallItemId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(returnFallItemId, writer);
 			}
 
@@ -352,63 +352,63 @@ namespace com.obrevel.xy.proto
 			int composeIntimate = pet.composeIntimate;
 			if (composeIntimate != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(composeIntimate, writer);
 			}
 
 			int followScale = pet.followScale;
 			if (followScale != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(followScale, writer);
 			}
 
 			int keepRun = pet.keepRun;
 			if (keepRun != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(keepRun, writer);
 			}
 
 			int callOfPropId = pet.callOfPropId;
 			if (callOfPropId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(callOfPropId, writer);
 			}
 
 			int callOfPropCount = pet.callOfPropCount;
 			if (callOfPropCount != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(callOfPropCount, writer);
 			}
 
 			int unlockGrade = pet.unlockGrade;
 			if (unlockGrade != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(unlockGrade, writer);
 			}
 
 			int rideAction = pet.rideAction;
 			if (rideAction != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(rideAction, writer);
 			}
 
 			int ridePrice = pet.ridePrice;
 			if (ridePrice != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(ridePrice, writer);
 			}
 
 			int rideSpeed = pet.rideSpeed;
 			if (rideSpeed != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(rideSpeed, writer);
 			}
 
@@ -422,14 +422,14 @@ namespace com.obrevel.xy.proto
 			int pact = pet.pact;
 			if (pact != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(pact, writer);
 			}
 
 			int sceneId = pet.sceneId;
 			if (sceneId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
 			}
 
@@ -450,21 +450,21 @@ namespace com.obrevel.xy.proto
 			int initSpiritualPower = pet.initSpiritualPower;
 			if (initSpiritualPower != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(initSpiritualPower, writer);
 			}
 
 			int initCultivationId = pet.initCultivationId;
 			if (initCultivationId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(68, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(68, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(initCultivationId, writer);
 			}
 
 			int maxCultivationId = pet.maxCultivationId;
 			if (maxCultivationId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxCultivationId, writer);
 			}
 
@@ -474,7 +474,7 @@ namespace com.obrevel.xy.proto
 				intList = trickGrades;
 				foreach (int value in intList)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 				}
 			}

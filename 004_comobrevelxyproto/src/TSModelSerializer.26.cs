@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TSModel.data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -91,7 +90,7 @@ namespace com.obrevel.xy.proto
                                 SubItemToken token_tmp393 = ProtoReader.StartSubItem(reader);
                                 // Each element starts from null, so list entries never share an
                                 // instance with existing objects.
-                                DressDto tmp393 = TSModelSerializer.Read(null, reader);
+                                DressDto tmp393 = TSModelSerializer.Read((DressDto)null, reader);
                                 ProtoReader.EndSubItem(token_tmp393, reader);
                                 // Elements are appended. Reading into an object whose list is
                                 // already filled adds to it instead of replacing it.
@@ -285,7 +284,7 @@ namespace com.obrevel.xy.proto
                             {
                                 List<FriendRelationDto> tmp1378 = tmp1376;
                                 SubItemToken token_tmp1380 = ProtoReader.StartSubItem(reader);
-                                FriendRelationDto tmp1380 = TSModelSerializer.Read(null, reader);
+                                FriendRelationDto tmp1380 = TSModelSerializer.Read((FriendRelationDto)null, reader);
                                 ProtoReader.EndSubItem(token_tmp1380, reader);
                                 tmp1378.Add(tmp1380);
                             } while (reader.TryReadFieldHeader(tmp1376fieldNumber));
@@ -498,7 +497,7 @@ namespace com.obrevel.xy.proto
                             {
                                 List<ItemDto> tmp411 = tmp406;
                                 SubItemToken token_tmp413 = ProtoReader.StartSubItem(reader);
-                                ItemDto tmp413 = TSModelSerializer.Read(null, reader);
+                                ItemDto tmp413 = TSModelSerializer.Read((ItemDto)null, reader);
                                 ProtoReader.EndSubItem(token_tmp413, reader);
                                 tmp411.Add(tmp413);
                             } while (reader.TryReadFieldHeader(tmp406fieldNumber));
@@ -684,7 +683,7 @@ namespace com.obrevel.xy.proto
                             {
                                 List<ItemDto> tmp405 = tmp403;
                                 SubItemToken token_tmp407 = ProtoReader.StartSubItem(reader);
-                                ItemDto tmp407 = TSModelSerializer.Read(null, reader);
+                                ItemDto tmp407 = TSModelSerializer.Read((ItemDto)null, reader);
                                 ProtoReader.EndSubItem(token_tmp407, reader);
                                 tmp405.Add(tmp407);
                             } while (reader.TryReadFieldHeader(tmp403fieldNumber404));

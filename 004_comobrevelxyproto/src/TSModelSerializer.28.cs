@@ -3,7 +3,6 @@ namespace com.obrevel.xy.proto {
     using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
-    using TSModel;
     
     
     public sealed partial class TSModelSerializer : TypeModel {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using TSModel;
 
 namespace com.obrevel.xy.proto {
     public sealed partial class TSModelSerializer : TypeModel {
@@ -13,7 +12,7 @@ namespace com.obrevel.xy.proto {
             if (value.GetType() != typeof(PlayerPetGrowthsDto)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerPetGrowthsDto), value.GetType());
             }
-            TSModel.GeneralResponse parent = value.parentPlayerPetGrowthsDto;
+            GeneralResponse parent = value.parentPlayerPetGrowthsDto;
             SubItemToken token;
             if (parent != null) {
                 // Field 1 uses the length-delimited wire type. StartSubItem and EndSubItem bracket
@@ -24,9 +23,9 @@ namespace com.obrevel.xy.proto {
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            List<TSModel.PlayerPetGrowthDto> growths = value.growths;
+            List<PlayerPetGrowthDto> growths = value.growths;
             if (growths != null) {
-                foreach (TSModel.PlayerPetGrowthDto growth in growths) {
+                foreach (PlayerPetGrowthDto growth in growths) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     token = ProtoWriter.StartSubItem(growth, writer);
                     Write(growth, writer);
@@ -39,7 +38,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerPetGrowthsDto Read(TSModel.PlayerPetGrowthsDto value, ProtoReader reader) {
+        private static PlayerPetGrowthsDto Read(PlayerPetGrowthsDto value, ProtoReader reader) {
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop. Fields may arrive in any order and any number of times.
             while (reader.ReadFieldHeader() > 0) {
@@ -50,19 +49,19 @@ namespace com.obrevel.xy.proto {
                             // NoteObject before any member is set. Every case repeats this because
                             // any field can be the first one.
                             if (value == null) {
-                                TSModel.PlayerPetGrowthsDto created = new TSModel.PlayerPetGrowthsDto();
+                                PlayerPetGrowthsDto created = new PlayerPetGrowthsDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerPetGrowthsDto;
+                            GeneralResponse existing = value.parentPlayerPetGrowthsDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // The parent already held is passed to Read, and only a non-null
                             // result replaces it. A missing or null result leaves the earlier
                             // parent in place.
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerPetGrowthsDto = parent;
                             }
@@ -72,14 +71,14 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerPetGrowthsDto created = new TSModel.PlayerPetGrowthsDto();
+                                PlayerPetGrowthsDto created = new PlayerPetGrowthsDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            List<TSModel.PlayerPetGrowthDto> growths = value.growths;
+                            List<PlayerPetGrowthDto> growths = value.growths;
                             if (growths == null) {
-                                List<TSModel.PlayerPetGrowthDto> newList = new List<TSModel.PlayerPetGrowthDto>();
+                                List<PlayerPetGrowthDto> newList = new List<PlayerPetGrowthDto>();
                                 growths = newList;
                             }
 
@@ -89,12 +88,12 @@ namespace com.obrevel.xy.proto {
                             // The do-while takes only back-to-back field 2 entries. A later field
                             // 2 entry, after some other field, enters this case again.
                             do {
-                                List<TSModel.PlayerPetGrowthDto> target = growths;
+                                List<PlayerPetGrowthDto> target = growths;
                                 SubItemToken itemToken = ProtoReader.StartSubItem(reader);
                                 // The null argument makes every element a fresh instance, never a
                                 // merge into an earlier one. An entry with no fields still adds a
                                 // default PlayerPetGrowthDto rather than nothing.
-                                TSModel.PlayerPetGrowthDto item = Read((TSModel.PlayerPetGrowthDto)null, reader);
+                                PlayerPetGrowthDto item = Read((PlayerPetGrowthDto)null, reader);
                                 ProtoReader.EndSubItem(itemToken, reader);
                                 target.Add(item);
                             }
@@ -103,7 +102,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerPetGrowthsDto created = new TSModel.PlayerPetGrowthsDto();
+                                PlayerPetGrowthsDto created = new PlayerPetGrowthsDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -120,7 +119,7 @@ namespace com.obrevel.xy.proto {
             // A message with no fields, such as a zero-length sub-item, still yields a new
             // instance. This method never returns null.
             if (value == null) {
-                TSModel.PlayerPetGrowthsDto created = new TSModel.PlayerPetGrowthsDto();
+                PlayerPetGrowthsDto created = new PlayerPetGrowthsDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -155,7 +154,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
 
-            TSModel.GeneralResponse parent = value.parentPlayerQuestionDto;
+            GeneralResponse parent = value.parentPlayerQuestionDto;
             if (parent != null) {
                 // Here the parent is field 3, not field 1 as in PlayerPetGrowthsDto. Field numbers
                 // are per message and must match the peer's schema exactly.
@@ -168,13 +167,13 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerQuestionDto Read(TSModel.PlayerQuestionDto value, ProtoReader reader) {
+        private static PlayerQuestionDto Read(PlayerQuestionDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerQuestionDto created = new TSModel.PlayerQuestionDto();
+                                PlayerQuestionDto created = new PlayerQuestionDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -187,7 +186,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerQuestionDto created = new TSModel.PlayerQuestionDto();
+                                PlayerQuestionDto created = new PlayerQuestionDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -233,16 +232,16 @@ namespace com.obrevel.xy.proto {
                     case 3:
                         {
                             if (value == null) {
-                                TSModel.PlayerQuestionDto created = new TSModel.PlayerQuestionDto();
+                                PlayerQuestionDto created = new PlayerQuestionDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerQuestionDto;
+                            GeneralResponse existing = value.parentPlayerQuestionDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerQuestionDto = parent;
                             }
@@ -251,7 +250,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerQuestionDto created = new TSModel.PlayerQuestionDto();
+                                PlayerQuestionDto created = new PlayerQuestionDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -263,7 +262,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerQuestionDto created = new TSModel.PlayerQuestionDto();
+                PlayerQuestionDto created = new PlayerQuestionDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -280,7 +279,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerSimpleCopyDto), value.GetType());
             }
 
-            TSModel.GeneralResponse parent = value.parentPlayerSimpleCopyDto;
+            GeneralResponse parent = value.parentPlayerSimpleCopyDto;
             if (parent != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(parent, writer);
@@ -319,22 +318,22 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerSimpleCopyDto Read(TSModel.PlayerSimpleCopyDto value, ProtoReader reader) {
+        private static PlayerSimpleCopyDto Read(PlayerSimpleCopyDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerSimpleCopyDto;
+                            GeneralResponse existing = value.parentPlayerSimpleCopyDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerSimpleCopyDto = parent;
                             }
@@ -344,7 +343,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -356,7 +355,7 @@ namespace com.obrevel.xy.proto {
                     case 3:
                         {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -368,7 +367,7 @@ namespace com.obrevel.xy.proto {
                     case 4:
                         {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -382,7 +381,7 @@ namespace com.obrevel.xy.proto {
                     case 5:
                         {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -393,7 +392,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -405,7 +404,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerSimpleCopyDto created = new TSModel.PlayerSimpleCopyDto();
+                PlayerSimpleCopyDto created = new PlayerSimpleCopyDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -435,7 +434,7 @@ namespace com.obrevel.xy.proto {
                 ProtoWriter.WriteInt32(gradeId, writer);
             }
 
-            TSModel.GeneralResponse parent = value.parentPlayerTalentBodyDto;
+            GeneralResponse parent = value.parentPlayerTalentBodyDto;
             if (parent != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(parent, writer);
@@ -446,13 +445,13 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerTalentBodyDto Read(TSModel.PlayerTalentBodyDto value, ProtoReader reader) {
+        private static PlayerTalentBodyDto Read(PlayerTalentBodyDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentBodyDto created = new TSModel.PlayerTalentBodyDto();
+                                PlayerTalentBodyDto created = new PlayerTalentBodyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -464,7 +463,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentBodyDto created = new TSModel.PlayerTalentBodyDto();
+                                PlayerTalentBodyDto created = new PlayerTalentBodyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -476,16 +475,16 @@ namespace com.obrevel.xy.proto {
                     case 3:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentBodyDto created = new TSModel.PlayerTalentBodyDto();
+                                PlayerTalentBodyDto created = new PlayerTalentBodyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerTalentBodyDto;
+                            GeneralResponse existing = value.parentPlayerTalentBodyDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerTalentBodyDto = parent;
                             }
@@ -494,7 +493,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerTalentBodyDto created = new TSModel.PlayerTalentBodyDto();
+                                PlayerTalentBodyDto created = new PlayerTalentBodyDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -506,7 +505,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerTalentBodyDto created = new TSModel.PlayerTalentBodyDto();
+                PlayerTalentBodyDto created = new PlayerTalentBodyDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -519,7 +518,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerTalentDto), value.GetType());
             }
 
-            TSModel.GeneralResponse parent = value.parentPlayerTalentDto;
+            GeneralResponse parent = value.parentPlayerTalentDto;
             SubItemToken token;
             if (parent != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -536,9 +535,9 @@ namespace com.obrevel.xy.proto {
                 ProtoWriter.WriteInt32(count, writer);
             }
 
-            List<TSModel.PlayerTalentBodyDto> talents = value.talents;
+            List<PlayerTalentBodyDto> talents = value.talents;
             if (talents != null) {
-                foreach (TSModel.PlayerTalentBodyDto talent in talents) {
+                foreach (PlayerTalentBodyDto talent in talents) {
                     // Each talent is written as a separate field 3 entry in list order. A list
                     // with no items writes nothing, so the reader cannot tell an empty list from a
                     // null one.
@@ -552,22 +551,22 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerTalentDto Read(TSModel.PlayerTalentDto value, ProtoReader reader) {
+        private static PlayerTalentDto Read(PlayerTalentDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentDto created = new TSModel.PlayerTalentDto();
+                                PlayerTalentDto created = new PlayerTalentDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerTalentDto;
+                            GeneralResponse existing = value.parentPlayerTalentDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerTalentDto = parent;
                             }
@@ -577,7 +576,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentDto created = new TSModel.PlayerTalentDto();
+                                PlayerTalentDto created = new PlayerTalentDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -589,25 +588,25 @@ namespace com.obrevel.xy.proto {
                     case 3:
                         {
                             if (value == null) {
-                                TSModel.PlayerTalentDto created = new TSModel.PlayerTalentDto();
+                                PlayerTalentDto created = new PlayerTalentDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            List<TSModel.PlayerTalentBodyDto> talents = value.talents;
+                            List<PlayerTalentBodyDto> talents = value.talents;
                             if (talents == null) {
-                                List<TSModel.PlayerTalentBodyDto> newList = new List<TSModel.PlayerTalentBodyDto>();
+                                List<PlayerTalentBodyDto> newList = new List<PlayerTalentBodyDto>();
                                 talents = newList;
                             }
 
                             int fieldNumber = reader.FieldNumber;
 
                             do {
-                                List<TSModel.PlayerTalentBodyDto> target = talents;
+                                List<PlayerTalentBodyDto> target = talents;
                                 SubItemToken itemToken = ProtoReader.StartSubItem(reader);
                                 // Each element is read into a fresh PlayerTalentBodyDto. A
                                 // zero-length entry still adds a default body.
-                                TSModel.PlayerTalentBodyDto item = Read((TSModel.PlayerTalentBodyDto)null, reader);
+                                PlayerTalentBodyDto item = Read((PlayerTalentBodyDto)null, reader);
                                 ProtoReader.EndSubItem(itemToken, reader);
                                 target.Add(item);
                             }
@@ -616,7 +615,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerTalentDto created = new TSModel.PlayerTalentDto();
+                                PlayerTalentDto created = new PlayerTalentDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -628,7 +627,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerTalentDto created = new TSModel.PlayerTalentDto();
+                PlayerTalentDto created = new PlayerTalentDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -658,13 +657,13 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerTreasureDto Read(TSModel.PlayerTreasureDto value, ProtoReader reader) {
+        private static PlayerTreasureDto Read(PlayerTreasureDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerTreasureDto created = new TSModel.PlayerTreasureDto();
+                                PlayerTreasureDto created = new PlayerTreasureDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -681,7 +680,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerTreasureDto created = new TSModel.PlayerTreasureDto();
+                                PlayerTreasureDto created = new PlayerTreasureDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -692,7 +691,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerTreasureDto created = new TSModel.PlayerTreasureDto();
+                                PlayerTreasureDto created = new PlayerTreasureDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -704,7 +703,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerTreasureDto created = new TSModel.PlayerTreasureDto();
+                PlayerTreasureDto created = new PlayerTreasureDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -718,7 +717,7 @@ namespace com.obrevel.xy.proto {
             }
 
             // The parent is written before the treasures. Read accepts the two in either order.
-            TSModel.GeneralResponse parent = value.parentPlayerTreasuresDto;
+            GeneralResponse parent = value.parentPlayerTreasuresDto;
             SubItemToken token;
             if (parent != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -727,9 +726,9 @@ namespace com.obrevel.xy.proto {
                 ProtoWriter.EndSubItem(token, writer);
             }
 
-            List<TSModel.PlayerTreasureDto> playerTreasures = value.playerTreasures;
+            List<PlayerTreasureDto> playerTreasures = value.playerTreasures;
             if (playerTreasures != null) {
-                foreach (TSModel.PlayerTreasureDto treasure in playerTreasures) {
+                foreach (PlayerTreasureDto treasure in playerTreasures) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     token = ProtoWriter.StartSubItem(treasure, writer);
                     Write(treasure, writer);
@@ -740,22 +739,22 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerTreasuresDto Read(TSModel.PlayerTreasuresDto value, ProtoReader reader) {
+        private static PlayerTreasuresDto Read(PlayerTreasuresDto value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerTreasuresDto created = new TSModel.PlayerTreasuresDto();
+                                PlayerTreasuresDto created = new PlayerTreasuresDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            TSModel.GeneralResponse existing = value.parentPlayerTreasuresDto;
+                            GeneralResponse existing = value.parentPlayerTreasuresDto;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            TSModel.GeneralResponse read = Read(existing, reader);
+                            GeneralResponse read = Read(existing, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            TSModel.GeneralResponse parent = read;
+                            GeneralResponse parent = read;
                             if (parent != null) {
                                 value.parentPlayerTreasuresDto = parent;
                             }
@@ -765,26 +764,26 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerTreasuresDto created = new TSModel.PlayerTreasuresDto();
+                                PlayerTreasuresDto created = new PlayerTreasuresDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
-                            List<TSModel.PlayerTreasureDto> playerTreasures = value.playerTreasures;
+                            List<PlayerTreasureDto> playerTreasures = value.playerTreasures;
                             if (playerTreasures == null) {
-                                List<TSModel.PlayerTreasureDto> newList = new List<TSModel.PlayerTreasureDto>();
+                                List<PlayerTreasureDto> newList = new List<PlayerTreasureDto>();
                                 playerTreasures = newList;
                             }
 
                             int fieldNumber = reader.FieldNumber;
 
                             do {
-                                List<TSModel.PlayerTreasureDto> target = playerTreasures;
+                                List<PlayerTreasureDto> target = playerTreasures;
                                 SubItemToken itemToken = ProtoReader.StartSubItem(reader);
                                 // Each treasure is read with a null target, so entries are never
                                 // merged with one another. Duplicates on the wire become separate
                                 // list items.
-                                TSModel.PlayerTreasureDto item = Read((TSModel.PlayerTreasureDto)null, reader);
+                                PlayerTreasureDto item = Read((PlayerTreasureDto)null, reader);
                                 ProtoReader.EndSubItem(itemToken, reader);
                                 target.Add(item);
                             }
@@ -793,7 +792,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerTreasuresDto created = new TSModel.PlayerTreasuresDto();
+                                PlayerTreasuresDto created = new PlayerTreasuresDto();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -805,7 +804,7 @@ namespace com.obrevel.xy.proto {
             }
 
             if (value == null) {
-                TSModel.PlayerTreasuresDto created = new TSModel.PlayerTreasuresDto();
+                PlayerTreasuresDto created = new PlayerTreasuresDto();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
@@ -839,13 +838,13 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
 
-        private static TSModel.PlayerUpdateNicknameNotify Read(TSModel.PlayerUpdateNicknameNotify value, ProtoReader reader) {
+        private static PlayerUpdateNicknameNotify Read(PlayerUpdateNicknameNotify value, ProtoReader reader) {
             while (reader.ReadFieldHeader() > 0) {
                 switch (reader.FieldNumber) {
                     case 1:
                         {
                             if (value == null) {
-                                TSModel.PlayerUpdateNicknameNotify created = new TSModel.PlayerUpdateNicknameNotify();
+                                PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -860,7 +859,7 @@ namespace com.obrevel.xy.proto {
                     case 2:
                         {
                             if (value == null) {
-                                TSModel.PlayerUpdateNicknameNotify created = new TSModel.PlayerUpdateNicknameNotify();
+                                PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -876,7 +875,7 @@ namespace com.obrevel.xy.proto {
                         }
                     default: {
                             if (value == null) {
-                                TSModel.PlayerUpdateNicknameNotify created = new TSModel.PlayerUpdateNicknameNotify();
+                                PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
                                 ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
@@ -890,7 +889,7 @@ namespace com.obrevel.xy.proto {
             // An empty notice still comes back as a new instance with both strings at their
             // defaults, never as null.
             if (value == null) {
-                TSModel.PlayerUpdateNicknameNotify created = new TSModel.PlayerUpdateNicknameNotify();
+                PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }

@@ -42,17 +42,17 @@ int __value = obj.id;
 // Default values are left out of the output. An absent field leaves the reader's target unchanged,
 // so 0 here and "never sent" look the same on the other side.
 if (__value != 0) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 int __value2 = obj.factor1;
 if (__value2 != 0) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value2, writer);
 }
 int __value3 = obj.factor2;
 if (__value3 != 0) {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value3, writer);
 }
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -159,7 +159,7 @@ private static void Write(GameMap obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(GameMap), obj.GetType());
 int __value = obj.id;
 if (__value != 0) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 string __value2 = obj.description;
@@ -216,7 +216,7 @@ GameObjectFieldOptions.FieldRoleType __value = obj.role_type;
 // listed members reaches ThrowEnumException, so writing an unlisted cast value fails rather than
 // sending it.
 if (__value != GameObjectFieldOptions.FieldRoleType.Unknown) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch (__value) {
 case GameObjectFieldOptions.FieldRoleType.Unknown:  ProtoWriter.WriteInt32((int)GameObjectFieldOptions.FieldRoleType.Unknown, writer); break;
 case GameObjectFieldOptions.FieldRoleType.Normal:  ProtoWriter.WriteInt32((int)GameObjectFieldOptions.FieldRoleType.Normal, writer); break;
@@ -271,7 +271,7 @@ return obj;
 /// value that is not a listed member.
 /// </summary>
 private static void Write(GameObjectFieldOptions.FieldRoleType obj, ProtoWriter writer) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch (obj) {
 case GameObjectFieldOptions.FieldRoleType.Unknown:  ProtoWriter.WriteInt32((int)GameObjectFieldOptions.FieldRoleType.Unknown, writer); break;
 case GameObjectFieldOptions.FieldRoleType.Normal:  ProtoWriter.WriteInt32((int)GameObjectFieldOptions.FieldRoleType.Normal, writer); break;
@@ -298,7 +298,7 @@ private static void Write(GameObjectMessageOptions obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(GameObjectMessageOptions), obj.GetType());
 int __value = obj.message_type_id;
 if (__value != 0) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -340,7 +340,7 @@ if (obj.GetType() != typeof(GameObjectTypedMessage)) TypeModel.ThrowUnexpectedSu
 // always see the type tag, while message_data alone is opaque bytes.
 int __value = obj.message_type_id;
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 byte[] __value2 = obj.message_data;
@@ -403,7 +403,7 @@ ProtoWriter.WriteString(__value, writer);
 }
 int __value2 = obj.onHookLastTimes;
 if (__value2 != 0) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value2, writer);
 }
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -600,7 +600,7 @@ private static void Write(GameTargetSelect obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(GameTargetSelect)) TypeModel.ThrowUnexpectedSubtype(typeof(GameTargetSelect), obj.GetType());
 int __value = obj.id;
 if (__value != 0) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 string __value2 = obj.description;
@@ -654,12 +654,12 @@ private static void Write(GameUIUp obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(GameUIUp)) TypeModel.ThrowUnexpectedSubtype(typeof(GameUIUp), obj.GetType());
 int __value = obj.id;
 if (__value != 0) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value, writer);
 }
 int __value2 = obj.grade;
 if (__value2 != 0) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__value2, writer);
 }
 float __value3 = obj.showMulti;

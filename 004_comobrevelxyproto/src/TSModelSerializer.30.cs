@@ -24,7 +24,7 @@ namespace com.obrevel.xy.proto
       // bytes with the header.
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
       }
       string name = obj.name;
@@ -50,7 +50,7 @@ namespace com.obrevel.xy.proto
       {
         foreach (int num2 in param)
         {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(num2, writer);
         }
       }
@@ -59,7 +59,7 @@ namespace com.obrevel.xy.proto
       {
         foreach (int num2 in type)
         {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(num2, writer);
         }
       }
@@ -67,25 +67,25 @@ namespace com.obrevel.xy.proto
       // False is never written, and true costs two bytes: header 48, then 1.
       if (ignoreable)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(ignoreable, writer);
       }
       int triggerType = obj.triggerType;
       if (triggerType != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(triggerType, writer);
       }
       int triggerParam = obj.triggerParam;
       if (triggerParam != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(triggerParam, writer);
       }
       bool play = obj.play;
       if (play)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(play, writer);
       }
       string plotScene = obj.plotScene;
@@ -245,7 +245,7 @@ namespace com.obrevel.xy.proto
                     // StartSubItem, or the reader is at the wrong position for the following
                     // fields.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                       type.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(token, reader);
                   }
@@ -275,7 +275,7 @@ namespace com.obrevel.xy.proto
                 else
                 {
                   SubItemToken token = ProtoReader.StartSubItem(reader);
-                  while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                  while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     param.Add(reader.ReadInt32());
                   ProtoReader.EndSubItem(token, reader);
                 }
@@ -480,7 +480,7 @@ namespace com.obrevel.xy.proto
       int shotId = obj.shotId;
       if (shotId != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shotId, writer);
       }
       string playerId = obj.playerId;
@@ -582,13 +582,13 @@ namespace com.obrevel.xy.proto
       int id = obj.id;
       if (id != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       int point = obj.point;
       if (point != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(point, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -663,7 +663,7 @@ namespace com.obrevel.xy.proto
       int sceneId = obj.sceneId;
       if (sceneId != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(sceneId, writer);
       }
       float x = obj.x;
@@ -683,7 +683,7 @@ namespace com.obrevel.xy.proto
       int moveSpeed = obj.moveSpeed;
       if (moveSpeed != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(moveSpeed, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -797,85 +797,85 @@ namespace com.obrevel.xy.proto
       int id = obj.id;
       if (id != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       int physique = obj.physique;
       if (physique != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(physique, writer);
       }
       int power = obj.power;
       if (power != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(power, writer);
       }
       int spirituality = obj.spirituality;
       if (spirituality != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(spirituality, writer);
       }
       int shenfa = obj.shenfa;
       if (shenfa != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shenfa, writer);
       }
       int hp = obj.hp;
       if (hp != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hp, writer);
       }
       int maxHp = obj.maxHp;
       if (maxHp != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxHp, writer);
       }
       int phyAttack = obj.phyAttack;
       if (phyAttack != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(phyAttack, writer);
       }
       int phyDefense = obj.phyDefense;
       if (phyDefense != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(phyDefense, writer);
       }
       int magicAttack = obj.magicAttack;
       if (magicAttack != 0)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(magicAttack, writer);
       }
       int magicDefense = obj.magicDefense;
       if (magicDefense != 0)
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(magicDefense, writer);
       }
       int hit = obj.hit;
       if (hit != 0)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hit, writer);
       }
       int escape = obj.escape;
       if (escape != 0)
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(escape, writer);
       }
       int crit = obj.crit;
       if (crit != 0)
       {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(crit, writer);
       }
       int uprising = obj.uprising;
@@ -883,7 +883,7 @@ namespace com.obrevel.xy.proto
       {
         // Field 15 is the last number whose header fits in one byte: 15 × 8 = 120. A field
         // numbered 16 would need a two-byte header.
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(uprising, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);

@@ -21,7 +21,7 @@ namespace com.obrevel.xy.proto
 			int __val = obj.id;
 			if (__val != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val, dest);
 			}
 			float __val0 = obj.min;
@@ -89,19 +89,19 @@ namespace com.obrevel.xy.proto
 			int __val = obj.id;
 			if (__val != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val, dest);
 			}
 			int __val0 = obj.gradeLowerLimit;
 			if (__val0 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val0, dest);
 			}
 			int __val1 = obj.gradeUpperLimit;
 			if (__val1 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val1, dest);
 			}
 			List<int> __val2 = obj.minEffect;
@@ -109,7 +109,7 @@ namespace com.obrevel.xy.proto
 			{
 				foreach (int value2 in __val2)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value2, dest);
 				}
 			}
@@ -118,7 +118,7 @@ namespace com.obrevel.xy.proto
 			{
 				foreach (int value3 in __val3)
 				{
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value3, dest);
 				}
 			}
@@ -127,7 +127,7 @@ namespace com.obrevel.xy.proto
 			{
 				foreach (int value4 in __val4)
 				{
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value4, dest);
 				}
 			}
@@ -136,14 +136,14 @@ namespace com.obrevel.xy.proto
 			{
 				foreach (int value5 in __val5)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value5, dest);
 				}
 			}
 			int __val6 = obj.seat;
 			if (__val6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val6, dest);
 			}
 			List<double> __val7 = obj.factor1;
@@ -171,7 +171,7 @@ namespace com.obrevel.xy.proto
 			{
 				foreach (int value9 in __val9)
 				{
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value9, dest);
 				}
 			}
@@ -211,7 +211,7 @@ namespace com.obrevel.xy.proto
 							if (source.WireType == WireType.String)
 							{
 								SubItemToken __token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 									__val.Add(source.ReadInt32());
 								ProtoReader.EndSubItem(__token, source);
 							}
@@ -237,7 +237,7 @@ namespace com.obrevel.xy.proto
 							if (source.WireType == WireType.String)
 							{
 								SubItemToken __token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 									__val.Add(source.ReadInt32());
 								ProtoReader.EndSubItem(__token, source);
 							}
@@ -259,7 +259,7 @@ namespace com.obrevel.xy.proto
 							if (source.WireType == WireType.String)
 							{
 								SubItemToken __token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 									__val.Add(source.ReadInt32());
 								ProtoReader.EndSubItem(__token, source);
 							}
@@ -281,7 +281,7 @@ namespace com.obrevel.xy.proto
 							if (source.WireType == WireType.String)
 							{
 								SubItemToken __token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 									__val.Add(source.ReadInt32());
 								ProtoReader.EndSubItem(__token, source);
 							}
@@ -353,7 +353,7 @@ namespace com.obrevel.xy.proto
 							if (source.WireType == WireType.String)
 							{
 								SubItemToken __token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 									__val.Add(source.ReadInt32());
 								ProtoReader.EndSubItem(__token, source);
 							}
@@ -398,20 +398,20 @@ namespace com.obrevel.xy.proto
 			int __val0 = obj.logicId;
 			if (__val0 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val0, dest);
 			}
 			int __val1 = obj.targetType;
 			if (__val1 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val1, dest);
 			}
 			bool __val2 = obj.applyNow;
 			// Only true is written, since false is the value when the field is absent.
 			if (__val2)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(__val2, dest);
 			}
 			GameObjectTypedMessage __val3 = obj.propsParam;
@@ -425,13 +425,13 @@ namespace com.obrevel.xy.proto
 			int __val4 = obj.targetSelectType;
 			if (__val4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val4, dest);
 			}
 			int __val5 = obj.subItemType;
 			if (__val5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val5, dest);
 			}
 			string __val6 = obj.applyTip;
@@ -445,7 +445,7 @@ namespace com.obrevel.xy.proto
 			bool __val7 = obj.showable;
 			if (__val7)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(__val7, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -536,7 +536,7 @@ namespace com.obrevel.xy.proto
 			int __val = obj.id;
 			if (__val != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -577,7 +577,7 @@ namespace com.obrevel.xy.proto
 			int __val0 = obj.probability;
 			if (__val0 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val0, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
 			int __val0 = obj.hp;
 			if (__val0 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val0, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -684,19 +684,19 @@ namespace com.obrevel.xy.proto
 			int __val0 = obj.rate;
 			if (__val0 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val0, dest);
 			}
 			int __val1 = obj.round;
 			if (__val1 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val1, dest);
 			}
 			int __val2 = obj.buffId;
 			if (__val2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(__val2, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);

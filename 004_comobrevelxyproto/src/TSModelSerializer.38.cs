@@ -7,7 +7,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// Reads a RandomPoint field by field, merging into obj when one is given. Fields 1, 2, 6 and 7
     /// are varint ints, and 3 to 5 are floats.
     /// </summary>
-    private static global::RandomPoint Read(global::RandomPoint obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomPoint Read(RandomPoint obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
@@ -18,7 +18,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     // The object is created on the first field and registered with the reader
                     // before any nested data is read, so reference tracking inside the reader sees
                     // it at the right position.
@@ -29,7 +29,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -37,7 +37,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 float r32 = reader.ReadSingle();
@@ -45,7 +45,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 4:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 r32 = reader.ReadSingle();
@@ -53,7 +53,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 5:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 r32 = reader.ReadSingle();
@@ -61,7 +61,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 6:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -69,7 +69,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 7:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -77,7 +77,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomPoint();
+                    obj = new RandomPoint();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // Unknown field numbers are stored on the object instead of being dropped, so
@@ -90,18 +90,18 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message (no fields at all) still gives a new instance, never null. Callers that
         // pass default get an object back either way.
         if (obj == null) {
-            obj = new global::RandomPoint();
+            obj = new RandomPoint();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
-    private static void Write(global::RandomShopDto obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomShopDto obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only this exact type is accepted. A derived instance throws instead of being written
         // with only the base fields, since this format has no field to mark the subtype.
-        if (obj.GetType() != typeof(global::RandomShopDto))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomShopDto),obj.GetType());
+        if (obj.GetType() != typeof(RandomShopDto))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomShopDto),obj.GetType());
 
         int i32 = obj.shopId;
         // Zero is never written. A field left unset on the wire keeps whatever value the new
@@ -143,7 +143,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// Reads a shop with its id, refresh time, item entries (field 3) and a nested parent entry
     /// (field 4).
     /// </summary>
-    private static global::RandomShopDto Read(global::RandomShopDto obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomShopDto Read(RandomShopDto obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -152,7 +152,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomShopDto();
+                    obj = new RandomShopDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -160,7 +160,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomShopDto();
+                    obj = new RandomShopDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -168,15 +168,15 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                 if (obj == null) {
-                    obj = new global::RandomShopDto();
+                    obj = new RandomShopDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 var tmpitems_collection = obj.items;
-                if(tmpitems_collection == null) tmpitems_collection = new global::System.Collections.Generic.List<global::RandomShopItemDto>();
+                if(tmpitems_collection == null) tmpitems_collection = new global::System.Collections.Generic.List<RandomShopItemDto>();
                 // The item's bytes are bounded by this token. EndSubItem checks that the nested
                 // Read stopped exactly at the block end.
                 var tmptoken_items = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                var tmpread_items = Read(default(global::RandomShopItemDto), reader);
+                var tmpread_items = Read(default(RandomShopItemDto), reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(tmptoken_items, reader);
                 tmpitems_collection.Add(tmpread_items);
                 // Adjacent field 3 entries are drained here. Each call passes default, so every
@@ -185,7 +185,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if(reader.TryReadFieldHeader(3)) {
                     do {
                         tmptoken_items = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmpread_items = Read(default(global::RandomShopItemDto), reader);
+                        tmpread_items = Read(default(RandomShopItemDto), reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmptoken_items, reader);
                         tmpitems_collection.Add(tmpread_items);
                     } while(reader.TryReadFieldHeader(3));
@@ -193,23 +193,23 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 4:
                 if (obj == null) {
-                    obj = new global::RandomShopDto();
+                    obj = new RandomShopDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 global::ProtoBuf.SubItemToken token_parentRandomShopDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::GeneralResponse tmp_parentRandomShopDto;
+                GeneralResponse tmp_parentRandomShopDto;
                 // The existing parentRandomShopDto is passed in, so a repeated field 4 merges into
                 // the same object instead of replacing it. A null result leaves the current value
                 // untouched.
                 tmp_parentRandomShopDto = Read(obj.parentRandomShopDto, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token_parentRandomShopDto,reader);
-                global::GeneralResponse tmp_parentRandomShopDto_1 = tmp_parentRandomShopDto;
+                GeneralResponse tmp_parentRandomShopDto_1 = tmp_parentRandomShopDto;
                 if (tmp_parentRandomShopDto_1 != null) 
                     obj.parentRandomShopDto = tmp_parentRandomShopDto_1;
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomShopDto();
+                    obj = new RandomShopDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -217,7 +217,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomShopDto();
+            obj = new RandomShopDto();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
@@ -227,10 +227,10 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// Writes a shop item. The nested parent goes first as field 1, then rate, maxBuyTimes and the
     /// valueable flag. Each scalar is skipped when it is zero or false.
     /// </summary>
-    private static void Write(global::RandomShopItem obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomShopItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomShopItem))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomShopItem),obj.GetType());
+        if (obj.GetType() != typeof(RandomShopItem))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomShopItem),obj.GetType());
 
         var tmp1 = obj.parentRandomShopItem; if (tmp1 != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -259,7 +259,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::RandomShopItem Read(global::RandomShopItem obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomShopItem Read(RandomShopItem obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -268,22 +268,22 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomShopItem();
+                    obj = new RandomShopItem();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 global::ProtoBuf.SubItemToken token_parentRandomShopItem = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::ShopItem tmp_parentRandomShopItem;
+                ShopItem tmp_parentRandomShopItem;
                 // Passing the current parentRandomShopItem merges repeated field 1 occurrences
                 // into one object. The assignment is skipped when the nested read returns null.
                 tmp_parentRandomShopItem = Read(obj.parentRandomShopItem, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token_parentRandomShopItem,reader);
-                global::ShopItem tmp_parentRandomShopItem_1 = tmp_parentRandomShopItem;
+                ShopItem tmp_parentRandomShopItem_1 = tmp_parentRandomShopItem;
                 if (tmp_parentRandomShopItem_1 != null) 
                     obj.parentRandomShopItem = tmp_parentRandomShopItem_1;
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomShopItem();
+                    obj = new RandomShopItem();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -291,7 +291,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                 if (obj == null) {
-                    obj = new global::RandomShopItem();
+                    obj = new RandomShopItem();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -299,7 +299,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 4:
                 if (obj == null) {
-                    obj = new global::RandomShopItem();
+                    obj = new RandomShopItem();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 bool val = reader.ReadBoolean();
@@ -307,7 +307,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomShopItem();
+                    obj = new RandomShopItem();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -315,7 +315,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomShopItem();
+            obj = new RandomShopItem();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
@@ -324,10 +324,10 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes one shop stock entry: shopItemId and remainBuyTimes, both skipped when zero.
     /// </summary>
-    private static void Write(global::RandomShopItemDto obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomShopItemDto obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomShopItemDto))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomShopItemDto),obj.GetType());
+        if (obj.GetType() != typeof(RandomShopItemDto))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomShopItemDto),obj.GetType());
 
         int i32 = obj.shopItemId;
         if (i32 != default(int))
@@ -344,7 +344,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::RandomShopItemDto Read(global::RandomShopItemDto obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomShopItemDto Read(RandomShopItemDto obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -353,7 +353,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomShopItemDto();
+                    obj = new RandomShopItemDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -361,7 +361,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomShopItemDto();
+                    obj = new RandomShopItemDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -369,7 +369,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomShopItemDto();
+                    obj = new RandomShopItemDto();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -377,16 +377,16 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomShopItemDto();
+            obj = new RandomShopItemDto();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
-    private static void Write(global::RandomTollgate obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomTollgate obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomTollgate))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomTollgate),obj.GetType());
+        if (obj.GetType() != typeof(RandomTollgate))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomTollgate),obj.GetType());
 
         int i32 = obj.id;
         if (i32 != default(int))
@@ -408,7 +408,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a random stage: id as field 1 and the monster id list as field 7.
     /// </summary>
-    private static global::RandomTollgate Read(global::RandomTollgate obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomTollgate Read(RandomTollgate obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -417,7 +417,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomTollgate();
+                    obj = new RandomTollgate();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -425,7 +425,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 7:
                 if (obj == null) {
-                    obj = new global::RandomTollgate();
+                    obj = new RandomTollgate();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 var tmptollgateRandomMonsterId_collection = obj.tollgateRandomMonsterId;
@@ -452,7 +452,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomTollgate();
+                    obj = new RandomTollgate();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -460,7 +460,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomTollgate();
+            obj = new RandomTollgate();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
@@ -469,10 +469,10 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes the stage placement and spawn settings, then the mission list as field 9.
     /// </summary>
-    private static void Write(global::RandomTollgateInfo obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomTollgateInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomTollgateInfo))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomTollgateInfo),obj.GetType());
+        if (obj.GetType() != typeof(RandomTollgateInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomTollgateInfo),obj.GetType());
 
         float r32 = obj.x;
         // The float test follows IEEE rules. -0.0f equals 0 and is skipped, so it comes back as
@@ -541,7 +541,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// Reads stage placement data, accepting fields in any order. Repeated scalar fields keep the
     /// last value read.
     /// </summary>
-    private static global::RandomTollgateInfo Read(global::RandomTollgateInfo obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomTollgateInfo Read(RandomTollgateInfo obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -550,7 +550,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 float r32 = reader.ReadSingle();
@@ -558,7 +558,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 r32 = reader.ReadSingle();
@@ -566,7 +566,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 r32 = reader.ReadSingle();
@@ -574,7 +574,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 4:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -582,7 +582,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 5:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -590,7 +590,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 6:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -598,7 +598,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 7:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 r32 = reader.ReadSingle();
@@ -606,7 +606,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 8:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -614,13 +614,13 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 9:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 var tmprandomTollgateMissionInfos_collection = obj.randomTollgateMissionInfos;
-                if(tmprandomTollgateMissionInfos_collection == null) tmprandomTollgateMissionInfos_collection = new global::System.Collections.Generic.List<global::RandomTollgateMissionInfo>();
+                if(tmprandomTollgateMissionInfos_collection == null) tmprandomTollgateMissionInfos_collection = new global::System.Collections.Generic.List<RandomTollgateMissionInfo>();
                 var tmptoken_randomTollgateMissionInfos = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                var tmpread_randomTollgateMissionInfos = Read(default(global::RandomTollgateMissionInfo), reader);
+                var tmpread_randomTollgateMissionInfos = Read(default(RandomTollgateMissionInfo), reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(tmptoken_randomTollgateMissionInfos, reader);
                 tmprandomTollgateMissionInfos_collection.Add(tmpread_randomTollgateMissionInfos);
                 // Same run-draining as the shop items. Each mission is read from null, so one
@@ -628,7 +628,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if(reader.TryReadFieldHeader(9)) {
                     do {
                         tmptoken_randomTollgateMissionInfos = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmpread_randomTollgateMissionInfos = Read(default(global::RandomTollgateMissionInfo), reader);
+                        tmpread_randomTollgateMissionInfos = Read(default(RandomTollgateMissionInfo), reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmptoken_randomTollgateMissionInfos, reader);
                         tmprandomTollgateMissionInfos_collection.Add(tmpread_randomTollgateMissionInfos);
                     } while(reader.TryReadFieldHeader(9));
@@ -636,7 +636,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomTollgateInfo();
+                    obj = new RandomTollgateInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -644,16 +644,16 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomTollgateInfo();
+            obj = new RandomTollgateInfo();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
-    private static void Write(global::RandomTollgateMissionInfo obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomTollgateMissionInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomTollgateMissionInfo))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomTollgateMissionInfo),obj.GetType());
+        if (obj.GetType() != typeof(RandomTollgateMissionInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomTollgateMissionInfo),obj.GetType());
 
         int i32 = obj.missionID;
         if (i32 != default(int))
@@ -672,7 +672,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads one mission: missionID as field 1 and the monster id list as field 2.
     /// </summary>
-    private static global::RandomTollgateMissionInfo Read(global::RandomTollgateMissionInfo obj, global::ProtoBuf.ProtoReader reader)
+    private static RandomTollgateMissionInfo Read(RandomTollgateMissionInfo obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -681,7 +681,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num) {
             case 1:
                 if (obj == null) {
-                    obj = new global::RandomTollgateMissionInfo();
+                    obj = new RandomTollgateMissionInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 i32 = reader.ReadInt32();
@@ -689,7 +689,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 2:
                 if (obj == null) {
-                    obj = new global::RandomTollgateMissionInfo();
+                    obj = new RandomTollgateMissionInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 var tmpmonsterIds_collection = obj.monsterIds;
@@ -712,7 +712,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             default:
                 if (obj == null) {
-                    obj = new global::RandomTollgateMissionInfo();
+                    obj = new RandomTollgateMissionInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
@@ -720,16 +720,16 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            obj = new global::RandomTollgateMissionInfo();
+            obj = new RandomTollgateMissionInfo();
             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
-    private static void Write(global::RandomTollgateMonster obj, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(RandomTollgateMonster obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (obj.GetType() != typeof(global::RandomTollgateMonster))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RandomTollgateMonster),obj.GetType());
+        if (obj.GetType() != typeof(RandomTollgateMonster))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RandomTollgateMonster),obj.GetType());
 
         int i32 = obj.id;
         if (i32 != default(int))

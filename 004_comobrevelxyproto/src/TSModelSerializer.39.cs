@@ -4,8 +4,8 @@ namespace com.obrevel.xy.proto {
 		{
 			// Only the exact type is accepted. A subclass instance throws here instead of being
 			// written without its extra members.
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_27))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_27), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_27))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_27), a.GetType ());
 			// Field 1 carries the shared SystemNotify part as a length-prefixed nested message.
 			// When it is null nothing is written, and the reader keeps whatever value it already
 			// had.
@@ -52,7 +52,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_27 c2 = new global::SystemNoticeNotify_27 ();
+						SystemNoticeNotify_27 c2 = new SystemNoticeNotify_27 ();
 						// The new instance is registered with the reader as soon as it exists,
 						// before any nested field is read into it.
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
@@ -71,7 +71,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_27 c6 = new global::SystemNoticeNotify_27 ();
+						SystemNoticeNotify_27 c6 = new SystemNoticeNotify_27 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -85,7 +85,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_27 d0 = new global::SystemNoticeNotify_27 ();
+						SystemNoticeNotify_27 d0 = new SystemNoticeNotify_27 ();
 						ProtoBuf.ProtoReader.NoteObject (d0, b);
 						a = d0;
 					}
@@ -95,7 +95,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_27 d2 = new global::SystemNoticeNotify_27 ();
+					SystemNoticeNotify_27 d2 = new SystemNoticeNotify_27 ();
 					ProtoBuf.ProtoReader.NoteObject (d2, b);
 					a = d2;
 				}
@@ -105,7 +105,7 @@ namespace com.obrevel.xy.proto {
 			}
 			// An empty message still yields an instance, so callers never get null back.
 			if (((a == null))) {
-				SystemNoticeNotify_27 d3 = new global::SystemNoticeNotify_27 ();
+				SystemNoticeNotify_27 d3 = new SystemNoticeNotify_27 ();
 				ProtoBuf.ProtoReader.NoteObject (d3, b);
 				a = d3;
 			}
@@ -118,8 +118,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_28 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_28))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_28), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_28))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_28), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_28;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -157,7 +157,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_28 c2 = new global::SystemNoticeNotify_28 ();
+						SystemNoticeNotify_28 c2 = new SystemNoticeNotify_28 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -171,7 +171,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_28 c6 = new global::SystemNoticeNotify_28 ();
+						SystemNoticeNotify_28 c6 = new SystemNoticeNotify_28 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -185,7 +185,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_28 d0 = new global::SystemNoticeNotify_28 ();
+						SystemNoticeNotify_28 d0 = new SystemNoticeNotify_28 ();
 						ProtoBuf.ProtoReader.NoteObject (d0, b);
 						a = d0;
 					}
@@ -199,14 +199,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_28 d4 = new global::SystemNoticeNotify_28 ();
+					SystemNoticeNotify_28 d4 = new SystemNoticeNotify_28 ();
 					ProtoBuf.ProtoReader.NoteObject (d4, b);
 					a = d4;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_28 d5 = new global::SystemNoticeNotify_28 ();
+				SystemNoticeNotify_28 d5 = new SystemNoticeNotify_28 ();
 				ProtoBuf.ProtoReader.NoteObject (d5, b);
 				a = d5;
 			}
@@ -218,8 +218,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_29 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_29))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_29), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_29))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_29), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_29;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -262,7 +262,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_29 c2 = new global::SystemNoticeNotify_29 ();
+						SystemNoticeNotify_29 c2 = new SystemNoticeNotify_29 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -276,7 +276,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_29 c6 = new global::SystemNoticeNotify_29 ();
+						SystemNoticeNotify_29 c6 = new SystemNoticeNotify_29 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -290,7 +290,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_29 d0 = new global::SystemNoticeNotify_29 ();
+						SystemNoticeNotify_29 d0 = new SystemNoticeNotify_29 ();
 						ProtoBuf.ProtoReader.NoteObject (d0, b);
 						a = d0;
 					}
@@ -322,7 +322,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 4:
 					if (((a == null))) {
-						SystemNoticeNotify_29 d3 = new global::SystemNoticeNotify_29 ();
+						SystemNoticeNotify_29 d3 = new SystemNoticeNotify_29 ();
 						ProtoBuf.ProtoReader.NoteObject (d3, b);
 						a = d3;
 					}
@@ -331,14 +331,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_29 d5 = new global::SystemNoticeNotify_29 ();
+					SystemNoticeNotify_29 d5 = new SystemNoticeNotify_29 ();
 					ProtoBuf.ProtoReader.NoteObject (d5, b);
 					a = d5;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_29 d6 = new global::SystemNoticeNotify_29 ();
+				SystemNoticeNotify_29 d6 = new SystemNoticeNotify_29 ();
 				ProtoBuf.ProtoReader.NoteObject (d6, b);
 				a = d6;
 			}
@@ -350,8 +350,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_3 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_3))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_3), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_3))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_3), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_3;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -384,7 +384,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_3 c2 = new global::SystemNoticeNotify_3 ();
+						SystemNoticeNotify_3 c2 = new SystemNoticeNotify_3 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -398,7 +398,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_3 c6 = new global::SystemNoticeNotify_3 ();
+						SystemNoticeNotify_3 c6 = new SystemNoticeNotify_3 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -412,7 +412,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_3 d0 = new global::SystemNoticeNotify_3 ();
+						SystemNoticeNotify_3 d0 = new SystemNoticeNotify_3 ();
 						ProtoBuf.ProtoReader.NoteObject (d0, b);
 						a = d0;
 					}
@@ -426,14 +426,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_3 d4 = new global::SystemNoticeNotify_3 ();
+					SystemNoticeNotify_3 d4 = new SystemNoticeNotify_3 ();
 					ProtoBuf.ProtoReader.NoteObject (d4, b);
 					a = d4;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_3 d5 = new global::SystemNoticeNotify_3 ();
+				SystemNoticeNotify_3 d5 = new SystemNoticeNotify_3 ();
 				ProtoBuf.ProtoReader.NoteObject (d5, b);
 				a = d5;
 			}
@@ -445,8 +445,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_30 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_30))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_30), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_30))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_30), a.GetType ());
 			PlayerInfoNotify c0 = a.playerInfo;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto {
 				// extension path.
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_30 c2 = new global::SystemNoticeNotify_30 ();
+						SystemNoticeNotify_30 c2 = new SystemNoticeNotify_30 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -486,7 +486,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_30 c6 = new global::SystemNoticeNotify_30 ();
+						SystemNoticeNotify_30 c6 = new SystemNoticeNotify_30 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -495,14 +495,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_30 c8 = new global::SystemNoticeNotify_30 ();
+					SystemNoticeNotify_30 c8 = new SystemNoticeNotify_30 ();
 					ProtoBuf.ProtoReader.NoteObject (c8, b);
 					a = c8;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_30 c9 = new global::SystemNoticeNotify_30 ();
+				SystemNoticeNotify_30 c9 = new SystemNoticeNotify_30 ();
 				ProtoBuf.ProtoReader.NoteObject (c9, b);
 				a = c9;
 			}
@@ -514,8 +514,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_4 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_4))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_4), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_4))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_4), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_4;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -551,7 +551,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_4 c2 = new global::SystemNoticeNotify_4 ();
+						SystemNoticeNotify_4 c2 = new SystemNoticeNotify_4 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 2:
 					if (((a == null))) {
-						SystemNoticeNotify_4 c6 = new global::SystemNoticeNotify_4 ();
+						SystemNoticeNotify_4 c6 = new SystemNoticeNotify_4 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -574,7 +574,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_4 c8 = new global::SystemNoticeNotify_4 ();
+						SystemNoticeNotify_4 c8 = new SystemNoticeNotify_4 ();
 						ProtoBuf.ProtoReader.NoteObject (c8, b);
 						a = c8;
 					}
@@ -583,7 +583,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 4:
 					if (((a == null))) {
-						SystemNoticeNotify_4 d0 = new global::SystemNoticeNotify_4 ();
+						SystemNoticeNotify_4 d0 = new SystemNoticeNotify_4 ();
 						ProtoBuf.ProtoReader.NoteObject (d0, b);
 						a = d0;
 					}
@@ -597,14 +597,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_4 d4 = new global::SystemNoticeNotify_4 ();
+					SystemNoticeNotify_4 d4 = new SystemNoticeNotify_4 ();
 					ProtoBuf.ProtoReader.NoteObject (d4, b);
 					a = d4;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_4 d5 = new global::SystemNoticeNotify_4 ();
+				SystemNoticeNotify_4 d5 = new SystemNoticeNotify_4 ();
 				ProtoBuf.ProtoReader.NoteObject (d5, b);
 				a = d5;
 			}
@@ -616,8 +616,8 @@ namespace com.obrevel.xy.proto {
 		/// </summary>
 		private static void Write (SystemNoticeNotify_5 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_5))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_5), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_5))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_5), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_5;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
@@ -653,7 +653,7 @@ namespace com.obrevel.xy.proto {
 				switch (c0) {
 				case 1:
 					if (((a == null))) {
-						SystemNoticeNotify_5 c2 = new global::SystemNoticeNotify_5 ();
+						SystemNoticeNotify_5 c2 = new SystemNoticeNotify_5 ();
 						ProtoBuf.ProtoReader.NoteObject (c2, b);
 						a = c2;
 					}
@@ -667,7 +667,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 3:
 					if (((a == null))) {
-						SystemNoticeNotify_5 c6 = new global::SystemNoticeNotify_5 ();
+						SystemNoticeNotify_5 c6 = new SystemNoticeNotify_5 ();
 						ProtoBuf.ProtoReader.NoteObject (c6, b);
 						a = c6;
 					}
@@ -676,7 +676,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 5:
 					if (((a == null))) {
-						SystemNoticeNotify_5 c8 = new global::SystemNoticeNotify_5 ();
+						SystemNoticeNotify_5 c8 = new SystemNoticeNotify_5 ();
 						ProtoBuf.ProtoReader.NoteObject (c8, b);
 						a = c8;
 					}
@@ -690,7 +690,7 @@ namespace com.obrevel.xy.proto {
 					continue;
 				case 6:
 					if (((a == null))) {
-						SystemNoticeNotify_5 d2 = new global::SystemNoticeNotify_5 ();
+						SystemNoticeNotify_5 d2 = new SystemNoticeNotify_5 ();
 						ProtoBuf.ProtoReader.NoteObject (d2, b);
 						a = d2;
 					}
@@ -699,14 +699,14 @@ namespace com.obrevel.xy.proto {
 					continue;
 				}
 				if (((a == null))) {
-					SystemNoticeNotify_5 d4 = new global::SystemNoticeNotify_5 ();
+					SystemNoticeNotify_5 d4 = new SystemNoticeNotify_5 ();
 					ProtoBuf.ProtoReader.NoteObject (d4, b);
 					a = d4;
 				}
 				b.AppendExtensionData (a);
 			}
 			if (((a == null))) {
-				SystemNoticeNotify_5 d5 = new global::SystemNoticeNotify_5 ();
+				SystemNoticeNotify_5 d5 = new SystemNoticeNotify_5 ();
 				ProtoBuf.ProtoReader.NoteObject (d5, b);
 				a = d5;
 			}
@@ -714,8 +714,8 @@ namespace com.obrevel.xy.proto {
 		}
 		private static void Write (SystemNoticeNotify_6 a, ProtoBuf.ProtoWriter b)
 		{
-			if ((((object)a.GetType () != (object)typeof(global::SystemNoticeNotify_6))))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::SystemNoticeNotify_6), ((object)a.GetType ()));
+			if ((((object)a.GetType () != (object)typeof(SystemNoticeNotify_6))))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(SystemNoticeNotify_6), a.GetType ());
 			SystemNotify c0 = a.parentSystemNoticeNotify_6;
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {

@@ -467,7 +467,7 @@ namespace com.obrevel.xy.proto {
                             var token = ProtoReader.StartSubItem(reader);
                             // Each entry is read with null, so every element is a new
                             // TollgateEvent and earlier entries are never merged into.
-                            TollgateEvent pveEvent = Read(null, reader);
+                            TollgateEvent pveEvent = Read((TollgateEvent)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(pveEvent);
                         }
@@ -806,7 +806,7 @@ namespace com.obrevel.xy.proto {
                         do {
                             var target = list;
                             var itemToken = ProtoReader.StartSubItem(reader);
-                            ItemDto rewardItem = Read(null, reader);
+                            ItemDto rewardItem = Read((ItemDto)null, reader);
                             ProtoReader.EndSubItem(itemToken, reader);
                             target.Add(rewardItem);
                         }

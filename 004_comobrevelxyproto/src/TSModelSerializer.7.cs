@@ -88,7 +88,7 @@ namespace com.obrevel.xy.proto
                 {
                     // The header is the field number shifted left three bits, combined with the
                     // wire type. Field 1 as varint gives (1 << 3) | 0 = 0x08.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     // Varint encoding takes 7 bits per byte, so 300 is written as 0xAC 0x02. A
                     // negative int32 is sign-extended to 64 bits and always takes ten bytes.
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -138,7 +138,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.id;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -147,7 +147,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.petId;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -169,7 +169,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.cultivationId;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.upgradeSpiritualPower;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -187,7 +187,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.initSpiritualPower;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -196,7 +196,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.minPower;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.maxPower;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -214,7 +214,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.powerGrowing;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -223,7 +223,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.minAgility;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -232,7 +232,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.maxAgility;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -241,7 +241,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.agilityGrowing;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -250,7 +250,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.minIntelligence;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -259,7 +259,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.maxIntelligence;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -268,7 +268,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.intelligenceGrowing;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -279,7 +279,7 @@ namespace com.obrevel.xy.proto
                 {
                     // From field 16 onward the header needs two bytes: (16 << 3) | 0 = 128,
                     // written as 0x80 0x01.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -288,7 +288,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.maxEndurance;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -297,7 +297,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.enduranceGrowing;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -306,7 +306,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.minSpirit;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -315,7 +315,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.maxSpirit;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -324,7 +324,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.spiritGrowing;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.id;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -532,7 +532,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.id;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -541,7 +541,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.itemConfigId;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -721,7 +721,7 @@ namespace com.obrevel.xy.proto
                 int val = obj.grade;
                 if (val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
 
@@ -732,7 +732,7 @@ namespace com.obrevel.xy.proto
                 long val = obj.approvalTime;
                 if (val != default(long))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     // A negative value takes ten bytes, the same as a negative int32.
                     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
                 }

@@ -117,6 +117,15 @@ namespace com
                         get { return _play; }
                         set { _play = value; }
                     }
+
+                    private string _plotScene = "";
+                    [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"plotScene", DataFormat = global::ProtoBuf.DataFormat.Default)]
+                    [global::System.ComponentModel.DefaultValue("")]
+                    public string plotScene
+                    {
+                        get { return _plotScene; }
+                        set { _plotScene = value; }
+                    }
                     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
                     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
                 }

@@ -1,0 +1,29 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameOnHookTimesUpdNotify")]
+  public class GameOnHookTimesUpdNotify : global::ProtoBuf.IExtensible
+  {
+    public GameOnHookTimesUpdNotify() {}
+    
+    private string _playerId = "";
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string playerId
+    {
+      get { return _playerId; }
+      set { _playerId = value; }
+    }
+    private int _onHookLastTimes = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"onHookLastTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int onHookLastTimes
+    {
+      get { return _onHookLastTimes; }
+      set { _onHookLastTimes = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}

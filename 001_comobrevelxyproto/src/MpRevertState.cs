@@ -1,0 +1,29 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MpRevertState")]
+  public class MpRevertState : global::ProtoBuf.IExtensible
+  {
+    public MpRevertState() {}
+    
+    private int _mp = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int mp
+    {
+      get { return _mp; }
+      set { _mp = value; }
+    }
+    private global::com.obrevel.xy.proto.GameVideoTargetState _parentMpRevertState = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentMpRevertState", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::com.obrevel.xy.proto.GameVideoTargetState parentMpRevertState
+    {
+      get { return _parentMpRevertState; }
+      set { _parentMpRevertState = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}
