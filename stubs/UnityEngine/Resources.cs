@@ -30,6 +30,16 @@ using System.Reflection;
 
 namespace UnityEngine
 {
+    public class TextAsset : Object
+    {
+        public readonly string text;
+
+        public TextAsset(string text)
+        {
+            this.text = text;
+        }
+    }
+
     public static class Resources
     {
         private static readonly Dictionary<string, GameObject> mLoaded = new Dictionary<string, GameObject>();
@@ -47,6 +57,19 @@ namespace UnityEngine
                 mLoaded[file] = prefab;
             }
             return prefab;
+        }
+
+        /// <summary>
+        /// A TextAsset reads the text file at that path (path + ".txt"); any other type the prefab.
+        /// </summary>
+        public static T Load<T>(string path) where T : Object
+        {
+            if (typeof(T) == typeof(TextAsset))
+            {
+                string file = Path.Combine(Host.ResourcesRoot ?? "", path + ".txt");
+                return File.Exists(file) ? (T)(Object)new TextAsset(File.ReadAllText(file)) : null;
+            }
+            return Load(path) as T;
         }
 
         static GameObject Parse(string[] lines, string file)

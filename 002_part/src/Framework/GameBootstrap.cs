@@ -1,0 +1,46 @@
+using UnityEngine;
+using com.obrevel.xy.cache;
+using TSGame.Model;
+
+/// <summary>
+/// The first object the host creates: reads the server address setting, connects, and shows the
+/// main view. Its Update hands the received messages to their callbacks on the main thread.
+/// </summary>
+public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
+{
+    public string serverHost;
+    public int serverPort;
+    public GameObject mainView;
+
+    private MultipleNotifyListener mConfigListener;
+
+    void Awake()
+    {
+        // The setting reads host:port.
+        string[] address = Resources.Load<TextAsset>("Config/ServerSetting").text.Trim().Split(':');
+        serverHost = address[0];
+        serverPort = int.Parse(address[1]);
+    }
+
+    void Start()
+    {
+        // The models and the config cache listen before the first pushed notify is handed out.
+        object[] models = { PlayerModel.Instance, PacketModel.Instance, PetCageModel.Instance };
+        mConfigListener = new MultipleNotifyListener();
+        mConfigListener.AddNotify(typeof(DataList));
+        mConfigListener.Start(this);
+
+        ServerConnection.Connect(serverHost, serverPort);
+        mainView = Utility.AddChild(gameObject, Resources.Load("Prefabs/Module/MainView/MainView") as GameObject);
+    }
+
+    void Update()
+    {
+        ServiceRequestAction.DispatchReceived();
+    }
+
+    public void ExcuteDto(object dto)
+    {
+        DataCache.fill((dto as DataList).items);
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using ProtoBuf;
+using com.obrevel.xy.proto;
+
+/// <summary>
+/// The socket to the game server. Requests go out as protocol GeneralRequests and every message
+/// comes back as a GameObjectTypedMessage, each length-prefixed (base-128) and serialized with
+/// TSModelSerializer. A background thread reads; the main thread takes the decoded messages.
+/// </summary>
+public class ServerConnection
+{
+    public static ServerConnection Instance;
+
+    public static readonly TSModelSerializer Model = new TSModelSerializer();
+
+    private TcpClient mClient;
+    private NetworkStream mStream;
+    private int mLastSerial;
+    private readonly ConcurrentQueue<object> mReceived = new ConcurrentQueue<object>();
+
+    public static ServerConnection Connect(string host, int port)
+    {
+        ServerConnection connection = new ServerConnection();
+        connection.mClient = new TcpClient(host, port);
+        connection.mStream = connection.mClient.GetStream();
+        Thread reader = new Thread(connection.ReadLoop);
+        reader.IsBackground = true;
+        reader.Start();
+        Instance = connection;
+        return connection;
+    }
+
+    /// <summary>
+    /// Sends the request with a new serial, each parameter wrapped as a typed message, and
+    /// returns that serial.
+    /// </summary>
+    public int Send(cn.gecko.broadcast.GeneralRequest request)
+    {
+        com.obrevel.xy.proto.GeneralRequest message = new com.obrevel.xy.proto.GeneralRequest();
+        message.serial = Interlocked.Increment(ref mLastSerial);
+        message.action = request.action;
+        foreach (object param in request.xparams)
+        {
+            message.xparams.Add(Model.ToTypedMessage(Wrap(param)));
+        }
+        lock (mStream)
+        {
+            Model.SerializeWithLengthPrefix(mStream, message, typeof(com.obrevel.xy.proto.GeneralRequest), PrefixStyle.Base128, 0);
+        }
+        return message.serial;
+    }
+
+    public bool TryReceive(out object message)
+    {
+        return mReceived.TryDequeue(out message);
+    }
+
+    public void Close()
+    {
+        mClient.Close();
+    }
+
+    private void ReadLoop()
+    {
+        try
+        {
+            while (true)
+            {
+                GameObjectTypedMessage typed = (GameObjectTypedMessage)Model.DeserializeWithLengthPrefix(mStream, null, typeof(GameObjectTypedMessage), PrefixStyle.Base128, 0);
+                if (typed == null)
+                {
+                    break;
+                }
+                mReceived.Enqueue(Model.FromTypedMessage(typed));
+            }
+        }
+        catch (IOException) { }
+        catch (ObjectDisposedException) { }
+    }
+
+    private static object Wrap(object param)
+    {
+        if (param is int)
+        {
+            Int32Message m = new Int32Message();
+            m.value = (int)param;
+            return m;
+        }
+        if (param is long)
+        {
+            Int64Message m = new Int64Message();
+            m.value = (long)param;
+            return m;
+        }
+        if (param is bool)
+        {
+            BooleanMessage m = new BooleanMessage();
+            m.value = (bool)param;
+            return m;
+        }
+        if (param is double)
+        {
+            DoubleMessage m = new DoubleMessage();
+            m.value = (double)param;
+            return m;
+        }
+        if (param is float)
+        {
+            FloatMessage m = new FloatMessage();
+            m.value = (float)param;
+            return m;
+        }
+        if (param is string)
+        {
+            // StringMessage declares no field; its text travels as field 1 in the extension data.
+            StringMessage m = new StringMessage();
+            Extensible.AppendValue(m, 1, (string)param);
+            return m;
+        }
+        return param;
+    }
+}

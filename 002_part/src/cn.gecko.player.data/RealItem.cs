@@ -1,0 +1,7 @@
+namespace cn.gecko.player.data
+{
+    public class RealItem : GeneralItem
+    {
+        public int itemType;
+    }
+}

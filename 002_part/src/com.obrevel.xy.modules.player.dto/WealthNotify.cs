@@ -1,0 +1,8 @@
+namespace com.obrevel.xy.modules.player.dto
+{
+    public class WealthNotify
+    {
+        public int gold;
+        public int silver;
+    }
+}
