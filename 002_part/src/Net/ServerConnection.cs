@@ -83,45 +83,34 @@ public class ServerConnection
         catch (ObjectDisposedException) { }
     }
 
+    /// <summary>
+    /// The typed message that carries each kind of parameter in its value field.
+    /// </summary>
+    private static readonly Dictionary<Type, Type> mParamMessages = new Dictionary<Type, Type>
+    {
+        { typeof(int), typeof(Int32Message) },
+        { typeof(long), typeof(Int64Message) },
+        { typeof(bool), typeof(BooleanMessage) },
+        { typeof(double), typeof(DoubleMessage) },
+        { typeof(float), typeof(FloatMessage) },
+    };
+
     private static object Wrap(object param)
     {
-        if (param is int)
-        {
-            Int32Message m = new Int32Message();
-            m.value = (int)param;
-            return m;
-        }
-        if (param is long)
-        {
-            Int64Message m = new Int64Message();
-            m.value = (long)param;
-            return m;
-        }
-        if (param is bool)
-        {
-            BooleanMessage m = new BooleanMessage();
-            m.value = (bool)param;
-            return m;
-        }
-        if (param is double)
-        {
-            DoubleMessage m = new DoubleMessage();
-            m.value = (double)param;
-            return m;
-        }
-        if (param is float)
-        {
-            FloatMessage m = new FloatMessage();
-            m.value = (float)param;
-            return m;
-        }
         if (param is string)
         {
             // StringMessage declares no field; its text travels as field 1 in the extension data.
-            StringMessage m = new StringMessage();
-            Extensible.AppendValue(m, 1, (string)param);
-            return m;
+            StringMessage text = new StringMessage();
+            Extensible.AppendValue(text, 1, (string)param);
+            return text;
         }
-        return param;
+        Type messageType;
+        if (!mParamMessages.TryGetValue(param.GetType(), out messageType))
+        {
+            return param;
+        }
+        object message = Activator.CreateInstance(messageType);
+        messageType.GetProperty("value").SetValue(message, param, null);
+        return message;
     }
 }
