@@ -53,5 +53,84 @@ public static class Program
         Request(GradeRewardService.gradeReward(30));
         Request(GradeRewardService.gradeReward(30));
         Request(WatchGameService.watchGame("nobody"));
+
+        Console.WriteLine("intensify:");
+        TSTabBar tabBar = bootstrap.mainView.GetComponent<TSTabBar>();
+        Console.WriteLine("  select tab: " + tabBar.jumpTab("intensify", false));
+        Frames(2);
+        IntensifyController intensify = tabBar.transform.GetChild(0).GetComponent<IntensifyController>();
+        GameObject cell = intensify._tableEquipmentsObj.transform.Find("0000001001").gameObject;
+        cell.SendMessage("OnClick");
+        Console.WriteLine("  checked " + cell.name + ": " + intensify._equipContentLabel.text.Replace("\n", " | "));
+        intensify.gameObject.SendMessage("OnIntensifyCommitButtonClicked");
+        do
+        {
+            Frames(1);
+        } while (ServiceRequestAction.waitingText != "");
+        Console.WriteLine("  after intensify: " + intensify._equipContentLabel.text.Replace("\n", " | ") + (cell ? "" : " (lost: its cell is now empty)"));
+
+        PetDraw();
+    }
+
+    // The pet draw module: a free normal call, a super call (its ask confirmed), then an advance
+    // call the gold left can't pay: the pay window is offered, the module closes, pay stays unpaid.
+    static void PetDraw()
+    {
+        Console.WriteLine("pet draw:");
+        ProxyPetDrawModule.Open();
+        PetDrawExController screen = ProxyPetDrawModule.module.GetComponent<PetDrawExController>();
+        while (screen.goldlbl.text == "")
+        {
+            Frames(1);
+        }
+        PrintPetDraw(screen);
+        foreach (string button in new[] { "OnNormalBtn", "OnSuper", "OnAdvanceBtn" })
+        {
+            Console.WriteLine("  click " + button);
+            int tips = TipManager.shownTips.Count;
+            screen.gameObject.SendMessage(button);
+            if (WindowManager.openWindow != null)
+            {
+                Console.WriteLine("    window: " + WindowManager.openWindow.content + " -> " + WindowManager.openWindow.okText);
+                WindowManager.openWindow.Ok();
+            }
+            GameObject effect = screen.supperDrawEffectController.gameObject;
+            while (ProxyPetGetModule.pet == null && !effect.activeSelf && TipManager.shownTips.Count == tips)
+            {
+                Frames(1);
+            }
+            if (ProxyPetGetModule.pet != null)
+            {
+                Console.WriteLine("    pet window: " + ProxyPetGetModule.pet.name);
+                ProxyPetGetModule.Close();
+            }
+            string shown = "", index = "";
+            while (effect.activeSelf)
+            {
+                if (screen.supperDrawEffectController.indexLabel.text != index)
+                {
+                    index = screen.supperDrawEffectController.indexLabel.text;
+                    shown += " " + screen.supperDrawEffectController.nameLabel.text;
+                }
+                Frames(1);
+            }
+            if (shown != "")
+            {
+                Console.WriteLine("    super effect:" + shown);
+            }
+            for (int i = tips; i < TipManager.shownTips.Count; i++)
+            {
+                Console.WriteLine("    tip: " + TipManager.shownTips[i]);
+            }
+            PrintPetDraw(screen);
+        }
+        Frames(1);
+        Console.WriteLine("  module closed: " + (ProxyPetDrawModule.module == null) + ", gold " + PlayerModel.Instance.GetWealth().gold);
+    }
+
+    static void PrintPetDraw(PetDrawExController screen)
+    {
+        Console.WriteLine("    normal " + screen.Lv1Costlbl.text + " " + screen.lv1Countlbl.text + " | advance " + screen.Lv2Costlbl.text + " " + screen.lv2Countlbl.text
+            + " | super " + screen.superCostlbl.text + " | gold " + screen.goldlbl.text + " | pool refresh " + screen.refreshTimelbl.text + " | pets " + PetCageModel.Instance.GetPetsCount());
     }
 }

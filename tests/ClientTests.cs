@@ -69,12 +69,12 @@ public class ClientTests
 	{
 		Recorder recorder = new Recorder();
 		MultipleNotifyListener listener = new MultipleNotifyListener();
-		listener.AddNotify(typeof(WealthNotify));
+		listener.AddNotify(typeof(PlayerGradeRewardDto));
 		listener.Start(recorder);
-		MultipleNotifyListener.Dispatch(new WealthNotify());
-		MultipleNotifyListener.Dispatch(new PackItemNotify());
+		MultipleNotifyListener.Dispatch(new PlayerGradeRewardDto());
+		MultipleNotifyListener.Dispatch(new ErrorResponse());
 		listener.Stop();
-		MultipleNotifyListener.Dispatch(new WealthNotify());
+		MultipleNotifyListener.Dispatch(new PlayerGradeRewardDto());
 		Assert.Single(recorder.got);
 	}
 

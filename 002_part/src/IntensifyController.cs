@@ -5,6 +5,8 @@ using com.obrevel.xy.modules.pet.dto;
 using cn.gecko.player.msg;
 using com.obrevel.xy.modules.player.dto;
 using cn.gecko.player.data;
+using TSGame.Model;
+using com.obrevel.xy.cache;
 
 //装备强化界面的Controller
 public class IntensifyController : UIViewController

@@ -5,7 +5,7 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.services;
-using com.obrevel.xy.propertys.dto;
+using com.obrevel.xy.cache;
 using TSGame.Model;
 
 /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using com.obrevel.xy.modules.pet;
 using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.modules.pet.data;
-using com.obrevel.xy.modules.playerEquip.data;
 using com.obrevel.xy.services;
-using com.obrevel.xy.modules.shareplatform;
 
 using cn.gecko.broadcast;
 
@@ -13,15 +10,11 @@ using cn.gecko.broadcast;
 
 using UnityEngine;
 using com.obrevel.xy.modules.lottery.data;
-using com.obrevel.xy.modules.lottery.view.render;
 using com.obrevel.xy.modules.guid.data;
-using TSGameStoryLib;
-using com.obrevel.xy.modules.guid;
-using com.obrevel.xy.modules.picosnsshare;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.cache;
+using TSGame.Model;
 using com.obrevel.xy.modules.lottery;
-using com.obrevel.xy.modules.guid.service;
 
 public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
 

@@ -12,4 +12,14 @@ public class Utility
     {
         return NGUITools.AddChild(parent, prefab);
     }
+
+    /// <summary>
+    /// A copy of the prefab as the parent's child, at that local position with scale one.
+    /// </summary>
+    public static GameObject AddChild(GameObject parent, GameObject prefab, float x, float y, float z)
+    {
+        GameObject go = NGUITools.AddChild(parent, prefab);
+        go.transform.localPosition = new Vector3(x, y, z);
+        return go;
+    }
 }

@@ -122,6 +122,7 @@ namespace GameServer
             pet.petId = Configs.StartPetId;
             pet.name = "pet";
             pet.grade = 1;
+            pet.equipmentDtos.Add(NewEquipment(1002, pet.id + "-equip1"));
             pets.Add(pet);
         }
 
@@ -192,6 +193,18 @@ namespace GameServer
         {
             switch (action)
             {
+                case "/petDraw/enter":
+                    return PetDrawEnter();
+                case "/petDraw/draw":
+                    return PetDrawDraw();
+                case "/petDraw/advanceRefresh":
+                    return PetDrawAdvanceRefresh();
+                case "/petDraw/superRefresh":
+                    return PetDrawSuperRefresh();
+                case "/petDraw/call":
+                    return PetDrawCall((int)xparams[0]);
+                case "/petDraw/exit":
+                    return PetDrawExit();
                 case "/gradeReward/myGradeRewardDto":
                     return GradeReward();
                 case "/gradeReward/gradeReward":
@@ -211,6 +224,8 @@ namespace GameServer
                     }
                     watchingPlayerId = playerId;
                     return Success();
+                case "/equipment/mergeStar":
+                    return MergeStar((string)xparams[0], (string)xparams[1]);
                 case "/watchGame/leaveWatchGame":
                     if (watchingPlayerId == null)
                         throw new RequestError("没有在观战");

@@ -1,6 +1,7 @@
 using UnityEngine;
 using com.obrevel.xy.cache;
 using TSGame.Model;
+using cn.gecko.player.msg;
 
 /// <summary>
 /// The first object the host creates: reads the server address setting, connects, and shows the
@@ -13,6 +14,9 @@ public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
     public GameObject mainView;
 
     private MultipleNotifyListener mConfigListener;
+    private bool mMainViewStarted;
+    private bool mBagArrived;
+    private bool mIntensifyTabAdded;
 
     void Awake()
     {
@@ -28,6 +32,7 @@ public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
         object[] models = { PlayerModel.Instance, PacketModel.Instance, PetCageModel.Instance };
         mConfigListener = new MultipleNotifyListener();
         mConfigListener.AddNotify(typeof(DataList));
+        mConfigListener.AddNotify(typeof(BackpackDto));
         mConfigListener.Start(this);
 
         ServerConnection.Connect(serverHost, serverPort);
@@ -37,10 +42,24 @@ public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
     void Update()
     {
         ServiceRequestAction.DispatchReceived();
+        // The tab bar made in Start creates tabs only after its own Start, at the next frame; the
+        // intensify tab lists the bag, so it also waits for the pushed bag.
+        if (mMainViewStarted && mBagArrived && !mIntensifyTabAdded)
+        {
+            mIntensifyTabAdded = true;
+            mainView.GetComponent<TSTabBar>().AddTab("intensify", "Prefabs/Module/MainView/TabView/TabIntensifyContent");
+        }
+        mMainViewStarted = true;
     }
 
     public void ExcuteDto(object dto)
     {
+        // PacketModel keeps the bag; here it only lets the intensify tab be added.
+        if (dto is BackpackDto)
+        {
+            mBagArrived = true;
+            return;
+        }
         DataCache.fill((dto as DataList).items);
     }
 }

@@ -20,7 +20,8 @@ public class ServerConnection
 
     private TcpClient mClient;
     private NetworkStream mStream;
-    private int mLastSerial;
+    // Serials go on rising across connections, so an answer never meets another's request.
+    private static int mLastSerial;
     private readonly ConcurrentQueue<object> mReceived = new ConcurrentQueue<object>();
 
     public static ServerConnection Connect(string host, int port)

@@ -17,6 +17,7 @@ namespace TSGame.Model
         private PetCageModel()
         {
             mListener.AddNotify(typeof(PetCageDto));
+            mListener.AddNotify(typeof(PetAddNotify));
             mListener.Start(this);
         }
 
@@ -42,6 +43,12 @@ namespace TSGame.Model
 
         public void ExcuteDto(object dto)
         {
+            // Pets put in by a draw join the cage.
+            if (dto is PetAddNotify)
+            {
+                mPets.AddRange((dto as PetAddNotify).pets);
+                return;
+            }
             PetCageDto cage = (PetCageDto)dto;
             mPets = cage.pets;
             mCapability = cage.capability;

@@ -6,5 +6,6 @@ namespace com.obrevel.xy.modules.player.dto
     {
         public int equipmentId;
         public string uniqueId;
+        public EquipmentExtraDto equipmentExtraDto;
     }
 }

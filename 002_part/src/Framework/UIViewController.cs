@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Base class of the screens' view scripts.
+/// </summary>
+public class UIViewController : MonoBehaviour
+{
+}
