@@ -18,6 +18,18 @@ public static class Program
         }
     }
 
+    // A click on the screen's button that sends that function.
+    static void Click(Component screen, string functionName)
+    {
+        foreach (UIButtonMessage button in screen.GetComponentsInChildren<UIButtonMessage>())
+        {
+            if (button.functionName == functionName)
+            {
+                button.gameObject.SendMessage("OnClick");
+            }
+        }
+    }
+
     static void Request(cn.gecko.broadcast.GeneralRequest request)
     {
         bool answered = false;
@@ -62,7 +74,7 @@ public static class Program
         GameObject cell = intensify._tableEquipmentsObj.transform.Find("0000001001").gameObject;
         cell.SendMessage("OnClick");
         Console.WriteLine("  checked " + cell.name + ": " + intensify._equipContentLabel.text.Replace("\n", " | "));
-        intensify.gameObject.SendMessage("OnIntensifyCommitButtonClicked");
+        Click(intensify, "OnIntensifyCommitButtonClicked");
         do
         {
             Frames(1);
@@ -88,7 +100,7 @@ public static class Program
         {
             Console.WriteLine("  click " + button);
             int tips = TipManager.shownTips.Count;
-            screen.gameObject.SendMessage(button);
+            Click(screen, button);
             if (WindowManager.openWindow != null)
             {
                 Console.WriteLine("    window: " + WindowManager.openWindow.content + " -> " + WindowManager.openWindow.okText);

@@ -36,6 +36,20 @@ public sealed class ClientHarness : IDisposable
 		Assert.True(condition());
 	}
 
+	/// <summary>Clicks the screen's button that sends that function.</summary>
+	public static void Click(Component screen, string functionName)
+	{
+		foreach (UIButtonMessage button in screen.GetComponentsInChildren<UIButtonMessage>())
+		{
+			if (button.functionName == functionName)
+			{
+				button.gameObject.SendMessage("OnClick");
+				return;
+			}
+		}
+		Assert.Fail("no button for " + functionName);
+	}
+
 	public void Dispose()
 	{
 		ServerConnection.Instance.Close();

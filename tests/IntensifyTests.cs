@@ -73,7 +73,7 @@ public class IntensifyTests
 			IntensifyController tab = Tab(client);
 			GameObject cell = Cell(tab, Bag[0]);
 			cell.SendMessage("OnClick");
-			tab.gameObject.SendMessage("OnIntensifyCommitButtonClicked");
+			ClientHarness.Click(tab, "OnIntensifyCommitButtonClicked");
 			ClientHarness.RunUntil(() => tab._equipContentLabel.text.Contains("星级 0-1"));
 			// 200 attack at factor 1.1 plus 5.
 			Assert.Equal("青铜剑\n青铜铸成的剑\n星级 0-1\n攻击 225", tab._equipContentLabel.text);
@@ -89,7 +89,7 @@ public class IntensifyTests
 		{
 			IntensifyController tab = Tab(client);
 			Cell(tab, Bag[0]).SendMessage("OnClick");
-			tab.gameObject.SendMessage("OnIntensifyCommitButtonClicked");
+			ClientHarness.Click(tab, "OnIntensifyCommitButtonClicked");
 			ClientHarness.RunUntil(() => Cell(tab, Bag[0]) == null);
 			Assert.Equal(Bag.Skip(1).Concat(Enumerable.Repeat(Empty, 10)), Cells(tab));
 			Assert.Equal(2, PacketModel.Instance.getData().Count);

@@ -33,11 +33,6 @@ public class PetDrawTests
 		ClientHarness.RunUntil(() => answered);
 	}
 
-	static void Click(Component screen, string handler)
-	{
-		screen.gameObject.SendMessage(handler);
-	}
-
 	static Proto.PlayerPetDrawUpdateNotify FreeDraws(int normalLeft, int normalCd, int advanceLeft, int advanceCd)
 	{
 		Proto.PlayerPetDrawUpdateNotify notify = new Proto.PlayerPetDrawUpdateNotify();
@@ -61,7 +56,7 @@ public class PetDrawTests
 			Assert.Equal("02:00:00", screen.refreshTimelbl.text);
 			Assert.Equal(2, screen.superRewardGroup.transform.childCount);
 
-			Click(screen, "OnNormalBtn");
+			ClientHarness.Click(screen, "OnNormalBtn");
 			Assert.Null(WindowManager.openWindow);
 			ClientHarness.RunUntil(() => ProxyPetGetModule.pet != null);
 			// The effect took a second of frames, so the one-second timer has ticked once or twice.
@@ -69,7 +64,7 @@ public class PetDrawTests
 			Assert.Equal(2, PetCageModel.Instance.GetPetsCount());
 			Assert.Equal("2000", screen.goldlbl.text);
 			// While the pet window is open the draw stays blocked: no ask, no call.
-			Click(screen, "OnNormalBtn");
+			ClientHarness.Click(screen, "OnNormalBtn");
 			Assert.Null(WindowManager.openWindow);
 			AwaitAnswers();
 			Assert.Equal(2, PetCageModel.Instance.GetPetsCount());
@@ -83,7 +78,7 @@ public class PetDrawTests
 		using (ClientHarness client = new ClientHarness())
 		{
 			PetDrawExController screen = OpenModule();
-			Click(screen, "OnAdvanceBtn");
+			ClientHarness.Click(screen, "OnAdvanceBtn");
 			ConfirmWindow window = WindowManager.openWindow;
 			Assert.Equal("本次召唤需要消耗300元宝，是否确定？", window.content);
 			Assert.Equal("不再提示", window.checkText);
@@ -94,7 +89,7 @@ public class PetDrawTests
 			ClientHarness.RunUntil(() => ProxyPetGetModule.pet != null);
 			ProxyPetGetModule.Close();
 
-			Click(screen, "OnAdvanceBtn");
+			ClientHarness.Click(screen, "OnAdvanceBtn");
 			Assert.Null(WindowManager.openWindow);
 			ClientHarness.RunUntil(() => screen.goldlbl.text == "1400");
 			ClientHarness.RunUntil(() => ProxyPetGetModule.pet != null);
@@ -109,7 +104,7 @@ public class PetDrawTests
 		{
 			ProxyShopModule.expandPetCageCount = 0;
 			PetDrawExController screen = OpenModule();
-			Click(screen, "OnSuper");
+			ClientHarness.Click(screen, "OnSuper");
 			// The ask is skipped when "don't remind again" was ticked earlier in this run.
 			if (WindowManager.openWindow != null)
 			{
@@ -124,13 +119,13 @@ public class PetDrawTests
 			Assert.False(screen.supperDrawEffectController.gameObject.activeSelf);
 
 			// 11 pets in a cage of 20: ten more don't fit, the shop suggests one slot.
-			Click(screen, "OnSuper");
+			ClientHarness.Click(screen, "OnSuper");
 			Assert.Equal(1, ProxyShopModule.expandPetCageCount);
 			Assert.Equal("妖笼空间不足,建议您扩充1个空间", TipManager.shownTips.Last());
 			Assert.Null(WindowManager.openWindow);
 
 			// 200 gold for a 300 advance call: the pay window is offered; pay closes the module.
-			Click(screen, "OnAdvanceBtn");
+			ClientHarness.Click(screen, "OnAdvanceBtn");
 			Assert.Equal("您的元宝不足，是否立即充值？", WindowManager.openWindow.content);
 			GameObject module = ProxyPetDrawModule.module;
 			WindowManager.openWindow.Ok();
@@ -161,7 +156,7 @@ public class PetDrawTests
 			Assert.Equal(Green + "免费抽取:[-]00:01:30", screen.lv1Countlbl.text);
 
 			GameObject module = screen.gameObject;
-			Click(screen, "OnClose");
+			ClientHarness.Click(screen, "OnClose");
 			ClientHarness.RunUntil(() => module == null);
 			// Neither the timer, a notify nor a wealth change touches the closed screen.
 			session.Push(FreeDraws(3, 0, 0, 0));
@@ -217,7 +212,7 @@ public class PetDrawTests
 			Assert.Equal("1800", screen.SuperCostLabel.text);
 			Assert.Equal("2小时0分", screen.TimeLabel.text);
 
-			Click(screen, "OnNormalSummon");
+			ClientHarness.Click(screen, "OnNormalSummon");
 			Assert.True(Plays(Cells(screen)[0], "Eff_game_LiangYiMenClick_01"));
 			ClientHarness.RunUntil(() => ProxyPetGetModule.pet != null);
 			// Cell 1 always moves on to cell 2; the draw was free, so no silver went.
@@ -236,7 +231,7 @@ public class PetDrawTests
 		using (ClientHarness client = new ClientHarness())
 		{
 			PetDrawController screen = EnterOldScreen();
-			Click(screen, "OnAdvanceSummon");
+			ClientHarness.Click(screen, "OnAdvanceSummon");
 			List<DrawItemCell> cells = Cells(screen);
 			ClientHarness.RunUntil(() => cells.Any(cell => Plays(cell, "Eff_game_LiangYiMenClick_0" + cell.getId())));
 			Assert.Contains(cells.Single(cell => cell.transform.childCount > 2).getId(), new[] { 4, 5 });
@@ -255,7 +250,7 @@ public class PetDrawTests
 		using (ClientHarness client = new ClientHarness())
 		{
 			PetDrawController screen = EnterOldScreen();
-			Click(screen, "OnSuperSummon");
+			ClientHarness.Click(screen, "OnSuperSummon");
 			List<DrawItemCell> cells = Cells(screen);
 			Assert.True(Plays(cells[3], "Eff_game_LiangYiMenClick_04"));
 			Assert.True(Plays(cells[4], "Eff_game_LiangYiMenClick_05"));
@@ -294,10 +289,10 @@ public class PetDrawTests
 			ClientHarness.RunUntil(() => cells[3].countLabel.text == "剩余0");
 			Assert.Equal(before.Select((text, i) => i == 1 || i == 3 ? "剩余0" : text), cells.Select(cell => cell.countLabel.text));
 
-			Click(screen, "OnShowRewardPanel");
+			ClientHarness.Click(screen, "OnShowRewardPanel");
 			Assert.False(screen.PetDrawPanel.gameObject.activeSelf);
 			Assert.True(screen.RewardPanel.gameObject.activeSelf);
-			Click(screen, "OnHideRewardPanel");
+			ClientHarness.Click(screen, "OnHideRewardPanel");
 			Assert.True(screen.PetDrawPanel.gameObject.activeSelf);
 			Assert.False(screen.RewardPanel.gameObject.activeSelf);
 		}

@@ -1,4 +1,4 @@
-// Replacement for NGUI's UICheckbox, UIDragPanelContents, UIDraggablePanel and UIScrollBar: the
+// Replacement for NGUI's UICheckbox, UIDragPanelContents, UIDraggablePanel, UIScrollBar and UIButtonMessage: the
 // state they keep and the messages they answer.
 using System;
 using UnityEngine;
@@ -85,5 +85,19 @@ public class UIScrollBar : MonoBehaviour
     {
         get { return mValue; }
         set { mValue = Math.Clamp(value, 0f, 1f); }
+    }
+}
+
+/// <summary>
+/// A button: a click sends functionName to the target object (this object when none is set).
+/// </summary>
+public class UIButtonMessage : MonoBehaviour
+{
+    public GameObject target;
+    public string functionName;
+
+    void OnClick()
+    {
+        (target != null ? target : gameObject).SendMessage(functionName, gameObject, SendMessageOptions.DontRequireReceiver);
     }
 }

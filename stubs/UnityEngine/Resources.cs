@@ -6,7 +6,7 @@
 // Prefab file format: one entry a line, nested by indentation of two spaces a level; blank lines
 // and lines starting with # are skipped.
 //   Name            a game object: the first line (indent 0) is the root, a deeper one is a child
-//                   of the object above it
+//                   of the object above it; "Name [inactive]" starts inactive
 //   +TypeName       a component (type by class name) added to the object above; +Transform
 //                   stands for the object's own transform
 //   field = value   sets a public field or property of the component above. The value is read
@@ -101,7 +101,9 @@ namespace UnityEngine
                 }
                 else
                 {
-                    GameObject go = new GameObject(text, false);
+                    bool inactive = text.EndsWith(" [inactive]");
+                    GameObject go = new GameObject(inactive ? text.Substring(0, text.Length - 11) : text, false);
+                    go.mActiveSelf = !inactive;
                     if (depth > 0)
                         go.transform.parent = stack[depth - 1].transform;
                     stack.RemoveRange(depth, stack.Count - depth);

@@ -18,14 +18,6 @@ public class SupperDrawEffectController : MonoBehaviour
     private float mLeft;
     private Action mOnEnd;
 
-    /// <summary>
-    /// The effect stays hidden until a draw shows and plays it.
-    /// </summary>
-    void Awake()
-    {
-        gameObject.SetActive(false);
-    }
-
     public void Play(List<Pet> pets, Action onEnd)
     {
         mPets = pets;
