@@ -20,6 +20,15 @@ public sealed class ClientHarness : IDisposable
 		Host.Frame(0.02f);
 		// The server pushes the player's state before it answers, so once an answer is back the
 		// pushed state has been handed out.
+		AwaitAnswers();
+	}
+
+	/// <summary>
+	/// Answers come in request order: once this one is back, every message sent before it has
+	/// been handed out and no request stays pending.
+	/// </summary>
+	public static void AwaitAnswers()
+	{
 		bool answered = false;
 		ServiceRequestAction.requestServer(com.obrevel.xy.services.GradeRewardService.myGradeRewardDto(), "", r => answered = true);
 		RunUntil(() => answered);

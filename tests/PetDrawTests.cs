@@ -24,15 +24,6 @@ public class PetDrawTests
 		return screen;
 	}
 
-	// Answers come in request order: once this one is back, every request sent before it is
-	// answered too, and none stays pending.
-	static void AwaitAnswers()
-	{
-		bool answered = false;
-		ServiceRequestAction.requestServer(com.obrevel.xy.services.GradeRewardService.myGradeRewardDto(), "", r => answered = true);
-		ClientHarness.RunUntil(() => answered);
-	}
-
 	static Proto.PlayerPetDrawUpdateNotify FreeDraws(int normalLeft, int normalCd, int advanceLeft, int advanceCd)
 	{
 		Proto.PlayerPetDrawUpdateNotify notify = new Proto.PlayerPetDrawUpdateNotify();
@@ -66,7 +57,7 @@ public class PetDrawTests
 			// While the pet window is open the draw stays blocked: no ask, no call.
 			ClientHarness.Click(screen, "OnNormalBtn");
 			Assert.Null(WindowManager.openWindow);
-			AwaitAnswers();
+			ClientHarness.AwaitAnswers();
 			Assert.Equal(2, PetCageModel.Instance.GetPetsCount());
 			ProxyPetGetModule.Close();
 		}
@@ -132,7 +123,7 @@ public class PetDrawTests
 			Assert.Equal(DjStatusCode.DJ_CODE_PAY_FAIL, ProxyPayModule.lastStatus);
 			Assert.Equal("充值失败", TipManager.shownTips.Last());
 			ClientHarness.RunUntil(() => module == null);
-			AwaitAnswers();
+			ClientHarness.AwaitAnswers();
 			Assert.Equal(200, PlayerModel.Instance.GetWealth().gold);
 		}
 	}
@@ -169,7 +160,7 @@ public class PetDrawTests
 			}
 			Assert.Equal(Green + "免费抽取:[-]00:01:30", screen.lv1Countlbl.text);
 			Assert.Equal("2000", screen.goldlbl.text);
-			AwaitAnswers();
+			ClientHarness.AwaitAnswers();
 		}
 	}
 
