@@ -68,7 +68,6 @@ public static class Program
 
         Console.WriteLine("intensify:");
         TSTabBar tabBar = bootstrap.mainView.GetComponent<TSTabBar>();
-        Console.WriteLine("  select tab: " + tabBar.jumpTab("intensify", false));
         Frames(2);
         IntensifyController intensify = tabBar.transform.GetChild(0).GetComponent<IntensifyController>();
         GameObject cell = intensify._tableEquipmentsObj.transform.Find("0000001001").gameObject;

@@ -33,7 +33,11 @@ public class ClientTests
 			Assert.IsType<Equipment>(DataCache.getDtoByCls<GeneralItem>(1002));
 			Assert.Null(DataCache.getDtoByCls<GeneralItem>(999));
 			Assert.Null(DataCache.getDtoByCls<TraceType>(1002));
-			Assert.NotNull(client.Bootstrap.mainView.GetComponent<TSTabBar>());
+			// The main view's only tab is drawn selected: full size, its sprites white.
+			Host.Frame(0.02f);
+			Transform tab = client.Bootstrap.mainView.transform.GetChild(0);
+			Assert.Equal(1f, tab.localScale.x);
+			Assert.All(tab.GetComponentsInChildren<UISprite>(), sprite => Assert.Equal(new Color(1, 1, 1, 1), sprite.color));
 		}
 	}
 

@@ -1,3 +1,4 @@
+// Stand-in for the game server: the static configs it pushes to every player on connect.
 using System.Collections.Generic;
 using com.obrevel.xy.proto;
 

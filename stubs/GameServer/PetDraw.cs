@@ -1,3 +1,5 @@
+// Stand-in for the game server: the pet draw actions of both pet draw screens, answered from
+// the player's state.
 using System;
 using System.Collections.Generic;
 using System.IO;

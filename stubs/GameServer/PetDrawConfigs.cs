@@ -1,3 +1,4 @@
+// Stand-in for the game server: the pet draw configs it pushes with the others.
 using System.Collections.Generic;
 using com.obrevel.xy.proto;
 

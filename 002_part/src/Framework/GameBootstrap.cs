@@ -14,9 +14,6 @@ public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
     public GameObject mainView;
 
     private MultipleNotifyListener mConfigListener;
-    private bool mMainViewStarted;
-    private bool mBagArrived;
-    private bool mIntensifyTabAdded;
 
     void Awake()
     {
@@ -36,28 +33,23 @@ public class GameBootstrap : MonoBehaviour, IDtoListenerExcute
         mConfigListener.Start(this);
 
         ServerConnection.Connect(serverHost, serverPort);
+        // The main view starts inactive, so its tab bar creates and selects the tab added here
+        // when it awakes.
         mainView = Utility.AddChild(gameObject, Resources.Load("Prefabs/Module/MainView/MainView") as GameObject);
+        mainView.GetComponent<TSTabBar>().AddTab("intensify", "Prefabs/Module/MainView/TabView/TabIntensifyContent");
     }
 
     void Update()
     {
         ServiceRequestAction.DispatchReceived();
-        // The tab bar made in Start creates tabs only after its own Start, at the next frame; the
-        // intensify tab lists the bag, so it also waits for the pushed bag.
-        if (mMainViewStarted && mBagArrived && !mIntensifyTabAdded)
-        {
-            mIntensifyTabAdded = true;
-            mainView.GetComponent<TSTabBar>().AddTab("intensify", "Prefabs/Module/MainView/TabView/TabIntensifyContent");
-        }
-        mMainViewStarted = true;
     }
 
     public void ExcuteDto(object dto)
     {
-        // PacketModel keeps the bag; here it only lets the intensify tab be added.
+        // PacketModel keeps the bag; the intensify tab lists it, so the main view is shown now.
         if (dto is BackpackDto)
         {
-            mBagArrived = true;
+            mainView.SetActive(true);
             return;
         }
         DataCache.fill((dto as DataList).items);
