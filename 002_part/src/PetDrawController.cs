@@ -109,6 +109,10 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 		}
 		else if (notify is PetDrawUpdateNotify)
 		{
+			if (_playerPetDrawDto == null)
+			{
+				return;
+			}
 			//界面的刷新
 			_petDrawInfo = (notify as PetDrawUpdateNotify).petDrawDto;
 
@@ -155,7 +159,7 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 		//set UI
 		//1.超级普通中级
 		TimeLabel.text = DateUtil.getVipTime(_petDrawInfo.remainTime);
-		if (_petDrawInfo.remainTime > 0)
+		if (_petDrawInfo.remainTime > 0 || _playerPetDrawDto.normalFreeCd > 0 || _playerPetDrawDto.advanceFreeCd > 0)
 		{
 			startTimer();
 		}
@@ -414,6 +418,10 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 		{
 			PetDrawResultDto dto = e as PetDrawResultDto;
 			_playerPetDrawDto.normalFreeCd = dto.freeTimesCd;
+			if (dto.freeTimesCd > 0)
+			{
+				startTimer();
+			}
 			_playerPetDrawDto.normalRemainFreeTimes = dto.remainFreeTimes;
 			setBtnTips();
 			OnDrow(dto.nextId, true);
@@ -483,6 +491,10 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 		{
 			_AdvanceDto = e as PetDrawAdvanceRefreshResultDto;
 			_playerPetDrawDto.advanceFreeCd = _AdvanceDto.freeTimesCd;
+			if (_AdvanceDto.freeTimesCd > 0)
+			{
+				startTimer();
+			}
 			_playerPetDrawDto.advanceRemainFreeTimes = _AdvanceDto.remainFreeTimes;
 			setBtnTips();
 
