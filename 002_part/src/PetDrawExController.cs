@@ -73,6 +73,9 @@ public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
 
     public void ExcuteDto(object notify) {
         if (notify is PetDrawUpdateNotify) {
+            if (_playerPetDrawDto == null) {
+                return;
+            }
             _playerPetDrawDto.petDrawInfo = (notify as PetDrawUpdateNotify).petDrawDto;
             refreshTimelbl.text = DateUtil.getTimeString(_playerPetDrawDto.petDrawInfo.remainTime, true);
             setDrawGroup(_playerPetDrawDto.petDrawInfo.grandPrizes, superRewardGroup, _superDrawList);
