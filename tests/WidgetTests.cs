@@ -145,6 +145,21 @@ public class WidgetTests : IDisposable
 	}
 
 	[Fact]
+	public void TabBarSelectsItsFirstTabAddedBeforeStartOrJumpedToAfter()
+	{
+		TSTabBar early = new GameObject("early").AddComponent<TSTabBar>();
+		early.AddTab("a", Tab);
+		Frames(1);
+		Assert.Equal(1f, early.children.Single().localScale.x);
+
+		Recorder target;
+		TSTabBar bar = TabBar(out target);
+		Assert.True(bar.jumpTab("a", false));
+		Assert.Equal(new object[] { "will a", "did a" }, target.got);
+		Assert.Equal(1f, bar.children[0].localScale.x);
+	}
+
+	[Fact]
 	public void TabBarSlidesOnJumpAndSwipesOneTabUpToTheEnds()
 	{
 		Recorder target;

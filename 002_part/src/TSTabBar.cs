@@ -85,7 +85,7 @@ public class TSTabBar : IgnoreTimeScale
 
     /// <summary>
     /// Tabs only exist here if _tabConfigs is filled before Awake; AddTab otherwise creates them
-    /// after Start.
+    /// once Awake has run.
     /// </summary>
     void Awake()
     {
@@ -340,7 +340,7 @@ public class TSTabBar : IgnoreTimeScale
         _tabConfigs.Add(item);
         _stringToIndexMap.Add(tabName_, _tabConfigs.Count - 1);
 
-        if (mStarted)
+        if (mTrans != null)
         {
             CreateItem(_tabConfigs.Count - 1);
             _repositionNow = true;
@@ -357,7 +357,7 @@ public class TSTabBar : IgnoreTimeScale
         {
             // Also counts as a change when an animation is heading to a different tab than
             // requested.
-            bool isDiff = this.mCurrentIndex != jumpTo || (mAnimationing && mTempIndex != -1 && !(mTempIndex == jumpTo));
+            bool isDiff = !this.mAlreadyFirstCallback || this.mCurrentIndex != jumpTo || (mAnimationing && mTempIndex != -1 && !(mTempIndex == jumpTo));
 
             if (isDiff)
             {
