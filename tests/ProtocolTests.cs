@@ -126,6 +126,15 @@ public class ProtocolTests
 				var bytes = Bytes(Precompiled, value);
 				Assert.Equal(Bytes(runtime, value), bytes);
 				AssertSame(value, Back(bytes, type), type.Name);
+				// Each member alone as well, so a message that does not start with field 1 is read too.
+				foreach (var (m, _) in Members(type))
+				{
+					if (NotPrecompiled.Contains(type.Name + "." + m.Name)) continue;
+					var one = Activator.CreateInstance(type, true);
+					if (Get(m, value) is IList list && !(list is byte[])) foreach (var x in list) ((IList)Get(m, one)).Add(x);
+					else Set(m, one, Get(m, value));
+					AssertSame(one, Back(Bytes(Precompiled, one), type), type.Name + " with " + m.Name + " alone");
+				}
 			}
 			catch (Exception ex)
 			{

@@ -69,6 +69,7 @@ namespace com.obrevel.xy.proto{
 					// Rate, round and buffId are plain int32 varints.
 					num2 = source.ReadInt32();
 					PropsParam_103.rate = num2;
+					obj = PropsParam_103;
 					continue;
 				}
 				case 3:
@@ -81,6 +82,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_104.round = num2;
+					obj = PropsParam_104;
 					continue;
 				}
 				case 4:
@@ -93,6 +95,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_105.buffId = num2;
+					obj = PropsParam_105;
 					continue;
 				}
 				}
@@ -208,6 +211,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_113.rate = num2;
+					obj = PropsParam_113;
 					continue;
 				}
 				case 3:
@@ -220,6 +224,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_114.round = num2;
+					obj = PropsParam_114;
 					continue;
 				}
 				case 4:
@@ -232,6 +237,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_115.buffId = num2;
+					obj = PropsParam_115;
 					continue;
 				}
 				}
@@ -330,6 +336,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_123.rate = num2;
+					obj = PropsParam_123;
 					continue;
 				}
 				case 3:
@@ -342,6 +349,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_124.round = num2;
+					obj = PropsParam_124;
 					continue;
 				}
 				case 4:
@@ -354,6 +362,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_125.buffId = num2;
+					obj = PropsParam_125;
 					continue;
 				}
 				}
@@ -451,6 +460,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_133.rate = num2;
+					obj = PropsParam_133;
 					continue;
 				}
 				case 3:
@@ -463,6 +473,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_134.round = num2;
+					obj = PropsParam_134;
 					continue;
 				}
 				case 4:
@@ -475,6 +486,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_135.buffId = num2;
+					obj = PropsParam_135;
 					continue;
 				}
 				}
@@ -562,6 +574,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_143.hp = num2;
+					obj = PropsParam_143;
 					continue;
 				}
 				}
@@ -647,6 +660,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_153.mp = num2;
+					obj = PropsParam_153;
 					continue;
 				}
 				}
@@ -733,6 +747,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_163.buffId = num2;
+					obj = PropsParam_163;
 					continue;
 				}
 				}
@@ -887,6 +902,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_183.itemConfigId = num2;
+					obj = PropsParam_183;
 					continue;
 				}
 				}
@@ -973,6 +989,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_193.fallItemId = num2;
+					obj = PropsParam_193;
 					continue;
 				}
 				}
@@ -1059,6 +1076,7 @@ namespace com.obrevel.xy.proto{
 					}
 					num2 = source.ReadInt32();
 					PropsParam_23.mp = num2;
+					obj = PropsParam_23;
 					continue;
 				}
 				}
