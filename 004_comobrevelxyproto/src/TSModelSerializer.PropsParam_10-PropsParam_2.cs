@@ -8,12 +8,12 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_10 Read(PropsParam_10 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
+			int field, value;
 			// Reads headers until ReadFieldHeader returns 0, which ends this sub-message or the
 			// stream. A field number seen twice is applied twice, so the last scalar value wins.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				// Unknown field numbers are not dropped. The raw field is stored on the instance
 				// as extension data and Write re-emits it, so fields from a newer sender survive a
@@ -33,69 +33,68 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_10 PropsParam_102 = obj;
-					if (PropsParam_102 == null)
+					PropsParam_10 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_102 = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_102, source);
+						instance = new PropsParam_10();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
 					// The current parent, possibly null, is handed to the nested read so a
 					// repeated field 1 can build on the same instance instead of starting over.
-					PropsParam obj3 = PropsParam_102.parentPropsParam_10;
+					PropsParam parent = instance.parentPropsParam_10;
 					// StartSubItem limits reading to the length prefix of field 1. The token must
 					// go back to EndSubItem, or the outer message loses its remaining length and
 					// the next header is misread.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_102;
-					PropsParam obj2 = obj4;
+					obj = instance;
 					// A null result keeps the parent already held instead of clearing it.
-					if (obj2 != null)
+					if (read != null)
 					{
-						obj.parentPropsParam_10 = obj2;
+						obj.parentPropsParam_10 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_10 PropsParam_103 = obj;
-					if (PropsParam_103 == null)
+					PropsParam_10 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_103 = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_103, source);
+						instance = new PropsParam_10();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
 					// Rate, round and buffId are plain int32 varints.
-					num2 = source.ReadInt32();
-					PropsParam_103.rate = num2;
-					obj = PropsParam_103;
+					value = source.ReadInt32();
+					instance.rate = value;
+					obj = instance;
 					continue;
 				}
 				case 3:
 				{
-					PropsParam_10 PropsParam_104 = obj;
-					if (PropsParam_104 == null)
+					PropsParam_10 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_104 = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_104, source);
+						instance = new PropsParam_10();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_104.round = num2;
-					obj = PropsParam_104;
+					value = source.ReadInt32();
+					instance.round = value;
+					obj = instance;
 					continue;
 				}
 				case 4:
 				{
-					PropsParam_10 PropsParam_105 = obj;
-					if (PropsParam_105 == null)
+					PropsParam_10 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_105 = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_105, source);
+						instance = new PropsParam_10();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_105.buffId = num2;
-					obj = PropsParam_105;
+					value = source.ReadInt32();
+					instance.buffId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -121,41 +120,41 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_11), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_11;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_11;
+			if (parent != null)
 			{
 				// WireType.String is the length-delimited wire type. The header for field 1 is (1
 				// << 3) | 2 = 0x0A, followed by the byte length of the parent.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				// StartSubItem reserves room for the length and EndSubItem fills it in, so the
 				// pair must stay balanced around the nested Write.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.rate;
+			int rate = obj.rate;
 			// Zero is never written, and the reader leaves an absent field at its default. A zero
 			// therefore survives the round trip only while that default is 0. Example: rate = 5
 			// writes 0x10 0x05, and rate = 0 writes nothing.
-			if (num != 0)
+			if (rate != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				// A negative value goes out as a 10-byte sign-extended varint, so rate = -1 takes
 				// 11 bytes with its header.
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
 			}
-			int num2 = obj.round;
-			if (num2 != 0)
+			int round = obj.round;
+			if (round != 0)
 			{
 				// Field 3 header is (3 << 3) | 0 = 0x18, and field 4 below is 0x20.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(round, dest);
 			}
-			int num3 = obj.buffId;
-			if (num3 != 0)
+			int buffId = obj.buffId;
+			if (buffId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
 			}
 			// Unknown fields kept by Read are appended after the known ones, so their original
 			// position in the input is not preserved.
@@ -167,10 +166,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_11 Read(PropsParam_11 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -182,62 +181,61 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_11 PropsParam_112 = obj;
-					if (PropsParam_112 == null)
+					PropsParam_11 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_112 = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_112, source);
+						instance = new PropsParam_11();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_112.parentPropsParam_11;
+					PropsParam parent = instance.parentPropsParam_11;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_112;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_11 = obj2;
+						obj.parentPropsParam_11 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_11 PropsParam_113 = obj;
-					if (PropsParam_113 == null)
+					PropsParam_11 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_113 = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_113, source);
+						instance = new PropsParam_11();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_113.rate = num2;
-					obj = PropsParam_113;
+					value = source.ReadInt32();
+					instance.rate = value;
+					obj = instance;
 					continue;
 				}
 				case 3:
 				{
-					PropsParam_11 PropsParam_114 = obj;
-					if (PropsParam_114 == null)
+					PropsParam_11 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_114 = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_114, source);
+						instance = new PropsParam_11();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_114.round = num2;
-					obj = PropsParam_114;
+					value = source.ReadInt32();
+					instance.round = value;
+					obj = instance;
 					continue;
 				}
 				case 4:
 				{
-					PropsParam_11 PropsParam_115 = obj;
-					if (PropsParam_115 == null)
+					PropsParam_11 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_115 = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_115, source);
+						instance = new PropsParam_11();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_115.buffId = num2;
-					obj = PropsParam_115;
+					value = source.ReadInt32();
+					instance.buffId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -259,31 +257,31 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_12), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_12;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_12;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.rate;
-			if (num != 0)
+			int rate = obj.rate;
+			if (rate != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
 			}
-			int num2 = obj.round;
-			if (num2 != 0)
+			int round = obj.round;
+			if (round != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(round, dest);
 			}
-			int num3 = obj.buffId;
-			if (num3 != 0)
+			int buffId = obj.buffId;
+			if (buffId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -292,10 +290,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_12 Read(PropsParam_12 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -307,62 +305,61 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_12 PropsParam_122 = obj;
-					if (PropsParam_122 == null)
+					PropsParam_12 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_122 = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_122, source);
+						instance = new PropsParam_12();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_122.parentPropsParam_12;
+					PropsParam parent = instance.parentPropsParam_12;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_122;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_12 = obj2;
+						obj.parentPropsParam_12 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_12 PropsParam_123 = obj;
-					if (PropsParam_123 == null)
+					PropsParam_12 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_123 = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_123, source);
+						instance = new PropsParam_12();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_123.rate = num2;
-					obj = PropsParam_123;
+					value = source.ReadInt32();
+					instance.rate = value;
+					obj = instance;
 					continue;
 				}
 				case 3:
 				{
-					PropsParam_12 PropsParam_124 = obj;
-					if (PropsParam_124 == null)
+					PropsParam_12 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_124 = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_124, source);
+						instance = new PropsParam_12();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_124.round = num2;
-					obj = PropsParam_124;
+					value = source.ReadInt32();
+					instance.round = value;
+					obj = instance;
 					continue;
 				}
 				case 4:
 				{
-					PropsParam_12 PropsParam_125 = obj;
-					if (PropsParam_125 == null)
+					PropsParam_12 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_125 = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_125, source);
+						instance = new PropsParam_12();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_125.buffId = num2;
-					obj = PropsParam_125;
+					value = source.ReadInt32();
+					instance.buffId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -383,31 +380,31 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_13), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_13;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_13;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.rate;
-			if (num != 0)
+			int rate = obj.rate;
+			if (rate != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
 			}
-			int num2 = obj.round;
-			if (num2 != 0)
+			int round = obj.round;
+			if (round != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(round, dest);
 			}
-			int num3 = obj.buffId;
-			if (num3 != 0)
+			int buffId = obj.buffId;
+			if (buffId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -416,10 +413,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_13 Read(PropsParam_13 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -431,62 +428,61 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_13 PropsParam_132 = obj;
-					if (PropsParam_132 == null)
+					PropsParam_13 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_132 = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_132, source);
+						instance = new PropsParam_13();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_132.parentPropsParam_13;
+					PropsParam parent = instance.parentPropsParam_13;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_132;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_13 = obj2;
+						obj.parentPropsParam_13 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_13 PropsParam_133 = obj;
-					if (PropsParam_133 == null)
+					PropsParam_13 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_133 = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_133, source);
+						instance = new PropsParam_13();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_133.rate = num2;
-					obj = PropsParam_133;
+					value = source.ReadInt32();
+					instance.rate = value;
+					obj = instance;
 					continue;
 				}
 				case 3:
 				{
-					PropsParam_13 PropsParam_134 = obj;
-					if (PropsParam_134 == null)
+					PropsParam_13 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_134 = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_134, source);
+						instance = new PropsParam_13();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_134.round = num2;
-					obj = PropsParam_134;
+					value = source.ReadInt32();
+					instance.round = value;
+					obj = instance;
 					continue;
 				}
 				case 4:
 				{
-					PropsParam_13 PropsParam_135 = obj;
-					if (PropsParam_135 == null)
+					PropsParam_13 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_135 = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_135, source);
+						instance = new PropsParam_13();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_135.buffId = num2;
-					obj = PropsParam_135;
+					value = source.ReadInt32();
+					instance.buffId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -509,19 +505,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_14), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_14;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_14;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.hp;
-			if (num != 0)
+			int hp = obj.hp;
+			if (hp != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(hp, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -530,10 +526,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_14 Read(PropsParam_14 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -545,36 +541,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_14 PropsParam_142 = obj;
-					if (PropsParam_142 == null)
+					PropsParam_14 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_142 = new PropsParam_14();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_142, source);
+						instance = new PropsParam_14();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_142.parentPropsParam_14;
+					PropsParam parent = instance.parentPropsParam_14;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_142;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_14 = obj2;
+						obj.parentPropsParam_14 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_14 PropsParam_143 = obj;
-					if (PropsParam_143 == null)
+					PropsParam_14 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_143 = new PropsParam_14();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_143, source);
+						instance = new PropsParam_14();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_143.hp = num2;
-					obj = PropsParam_143;
+					value = source.ReadInt32();
+					instance.hp = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -595,19 +590,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_15), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_15;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_15;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.mp;
-			if (num != 0)
+			int mp = obj.mp;
+			if (mp != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(mp, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -616,10 +611,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_15 Read(PropsParam_15 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -631,36 +626,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_15 PropsParam_152 = obj;
-					if (PropsParam_152 == null)
+					PropsParam_15 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_152 = new PropsParam_15();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_152, source);
+						instance = new PropsParam_15();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_152.parentPropsParam_15;
+					PropsParam parent = instance.parentPropsParam_15;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_152;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_15 = obj2;
+						obj.parentPropsParam_15 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_15 PropsParam_153 = obj;
-					if (PropsParam_153 == null)
+					PropsParam_15 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_153 = new PropsParam_15();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_153, source);
+						instance = new PropsParam_15();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_153.mp = num2;
-					obj = PropsParam_153;
+					value = source.ReadInt32();
+					instance.mp = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -682,19 +676,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_16), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_16;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_16;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.buffId;
-			if (num != 0)
+			int buffId = obj.buffId;
+			if (buffId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -703,10 +697,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_16 Read(PropsParam_16 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -718,36 +712,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_16 PropsParam_162 = obj;
-					if (PropsParam_162 == null)
+					PropsParam_16 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_162 = new PropsParam_16();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_162, source);
+						instance = new PropsParam_16();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_162.parentPropsParam_16;
+					PropsParam parent = instance.parentPropsParam_16;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_162;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_16 = obj2;
+						obj.parentPropsParam_16 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_16 PropsParam_163 = obj;
-					if (PropsParam_163 == null)
+					PropsParam_16 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_163 = new PropsParam_16();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_163, source);
+						instance = new PropsParam_16();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_163.buffId = num2;
-					obj = PropsParam_163;
+					value = source.ReadInt32();
+					instance.buffId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -769,12 +762,12 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_17), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_17;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_17;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -784,10 +777,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_17 Read(PropsParam_17 obj, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -799,21 +792,20 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_17 PropsParam_172 = obj;
-					if (PropsParam_172 == null)
+					PropsParam_17 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_172 = new PropsParam_17();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_172, source);
+						instance = new PropsParam_17();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_172.parentPropsParam_17;
+					PropsParam parent = instance.parentPropsParam_17;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_172;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_17 = obj2;
+						obj.parentPropsParam_17 = read;
 						continue;
 					}
 					continue;
@@ -837,19 +829,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_18), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_18;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_18;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.itemConfigId;
-			if (num != 0)
+			int itemConfigId = obj.itemConfigId;
+			if (itemConfigId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(itemConfigId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -858,10 +850,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_18 Read(PropsParam_18 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -873,36 +865,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_18 PropsParam_182 = obj;
-					if (PropsParam_182 == null)
+					PropsParam_18 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_182 = new PropsParam_18();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_182, source);
+						instance = new PropsParam_18();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_182.parentPropsParam_18;
+					PropsParam parent = instance.parentPropsParam_18;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_182;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_18 = obj2;
+						obj.parentPropsParam_18 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_18 PropsParam_183 = obj;
-					if (PropsParam_183 == null)
+					PropsParam_18 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_183 = new PropsParam_18();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_183, source);
+						instance = new PropsParam_18();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_183.itemConfigId = num2;
-					obj = PropsParam_183;
+					value = source.ReadInt32();
+					instance.itemConfigId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -924,19 +915,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_19), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_19;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_19;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.fallItemId;
-			if (num != 0)
+			int fallItemId = obj.fallItemId;
+			if (fallItemId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(fallItemId, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -945,10 +936,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_19 Read(PropsParam_19 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -960,36 +951,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_19 PropsParam_192 = obj;
-					if (PropsParam_192 == null)
+					PropsParam_19 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_192 = new PropsParam_19();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_192, source);
+						instance = new PropsParam_19();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_192.parentPropsParam_19;
+					PropsParam parent = instance.parentPropsParam_19;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_192;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_19 = obj2;
+						obj.parentPropsParam_19 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_19 PropsParam_193 = obj;
-					if (PropsParam_193 == null)
+					PropsParam_19 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_193 = new PropsParam_19();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_193, source);
+						instance = new PropsParam_19();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_193.fallItemId = num2;
-					obj = PropsParam_193;
+					value = source.ReadInt32();
+					instance.fallItemId = value;
+					obj = instance;
 					continue;
 				}
 				}
@@ -1011,19 +1001,19 @@ namespace com.obrevel.xy.proto{
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_2), obj.GetType());
 			}
-			PropsParam obj2 = obj.parentPropsParam_2;
-			if (obj2 != null)
+			PropsParam parent = obj.parentPropsParam_2;
+			if (parent != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-				Write(obj2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
+				Write(parent, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			int num = obj.mp;
-			if (num != 0)
+			int mp = obj.mp;
+			if (mp != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(mp, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -1032,10 +1022,10 @@ namespace com.obrevel.xy.proto{
 		/// </summary>
 		private static PropsParam_2 Read(PropsParam_2 obj, ProtoBuf.ProtoReader source)
 		{
-			int num, num2;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field, value;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				default:
 					if (obj == null)
@@ -1047,36 +1037,35 @@ namespace com.obrevel.xy.proto{
 					continue;
 				case 1:
 				{
-					PropsParam_2 PropsParam_22 = obj;
-					if (PropsParam_22 == null)
+					PropsParam_2 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_22 = new PropsParam_2();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_22, source);
+						instance = new PropsParam_2();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					PropsParam obj3 = PropsParam_22.parentPropsParam_2;
+					PropsParam parent = instance.parentPropsParam_2;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					PropsParam obj4 = Read(obj3, source);
+					PropsParam read = Read(parent, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj = PropsParam_22;
-					PropsParam obj2 = obj4;
-					if (obj2 != null)
+					obj = instance;
+					if (read != null)
 					{
-						obj.parentPropsParam_2 = obj2;
+						obj.parentPropsParam_2 = read;
 						continue;
 					}
 					continue;
 				}
 				case 2:
 				{
-					PropsParam_2 PropsParam_23 = obj;
-					if (PropsParam_23 == null)
+					PropsParam_2 instance = obj;
+					if (instance == null)
 					{
-						PropsParam_23 = new PropsParam_2();
-						ProtoBuf.ProtoReader.NoteObject((object)PropsParam_23, source);
+						instance = new PropsParam_2();
+						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					num2 = source.ReadInt32();
-					PropsParam_23.mp = num2;
-					obj = PropsParam_23;
+					value = source.ReadInt32();
+					instance.mp = value;
+					obj = instance;
 					continue;
 				}
 				}
