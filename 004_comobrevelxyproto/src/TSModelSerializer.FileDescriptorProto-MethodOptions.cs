@@ -670,7 +670,7 @@ namespace com.obrevel.xy.proto
       if (instance.gameobject_message_options != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1100, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem((object)instance.gameobject_message_options, dest);
+        global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.gameobject_message_options, dest);
         Write(instance.gameobject_message_options, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(_token, dest);
       }
@@ -798,7 +798,7 @@ namespace com.obrevel.xy.proto
       if (instance.options != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem((object)instance.options, dest);
+        global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.options, dest);
         Write(instance.options, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(_token, dest);
       }

@@ -25,7 +25,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTargetState obj = new GameVideoTargetState();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         string str = source.ReadString();
@@ -41,7 +41,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTargetState obj = new GameVideoTargetState();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         bool flag = source.ReadBoolean();
@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTargetState obj = new GameVideoTargetState();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // Extension data is attached to the instance, which is why the instance
@@ -66,7 +66,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GameVideoTargetState obj = new GameVideoTargetState();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -88,7 +88,7 @@ namespace com.obrevel.xy.proto
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem/EndSubItem bracket the nested message so its length prefix is
                 // correct. They must pair even when the nested Write emits nothing.
-                SubItemToken token = ProtoWriter.StartSubItem((object)gameVideoAction, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(gameVideoAction, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(gameVideoAction, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -118,7 +118,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTipsAction obj = new GameVideoTipsAction();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // The existing parent is passed in so repeated occurrences of field 1
@@ -140,7 +140,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTipsAction obj1 = new GameVideoTipsAction();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         string str = source.ReadString();
@@ -154,7 +154,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GameVideoTipsAction obj = new GameVideoTipsAction();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -163,7 +163,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GameVideoTipsAction obj = new GameVideoTipsAction();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -182,7 +182,7 @@ namespace com.obrevel.xy.proto
             if (npcStateDto != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                token = ProtoWriter.StartSubItem((object)npcStateDto, dest);
+                token = ProtoWriter.StartSubItem(npcStateDto, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(npcStateDto, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     // The token variable is shared with the parent block. It is safe to reuse
                     // because each Start/End pair completes before the next begins.
-                    token = ProtoWriter.StartSubItem((object)playerInfoDto, dest);
+                    token = ProtoWriter.StartSubItem(playerInfoDto, dest);
                     global::com.obrevel.xy.proto.TSModelSerializer.Write(playerInfoDto, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -217,7 +217,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GateNpcStateDto obj = new GateNpcStateDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // Passing the current parent lets a split or repeated field 1 merge into
@@ -237,7 +237,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GateNpcStateDto obj1 = new GateNpcStateDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         // Repeated field 2 appends to any existing list rather than replacing it,
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GateNpcStateDto obj = new GateNpcStateDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -274,7 +274,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GateNpcStateDto obj = new GateNpcStateDto();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -292,7 +292,7 @@ namespace com.obrevel.xy.proto
             if (xyItem != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)xyItem, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(xyItem, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(xyItem, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -359,7 +359,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj = new Gem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // Merges into the existing XYItem parent. A second field 1 on the wire
@@ -379,7 +379,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num1 = source.ReadInt32();
@@ -389,7 +389,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num2 = source.ReadInt32();
@@ -399,7 +399,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num3 = source.ReadInt32();
@@ -409,7 +409,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num4 = source.ReadInt32();
@@ -419,7 +419,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num5 = source.ReadInt32();
@@ -429,7 +429,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num6 = source.ReadInt32();
@@ -439,7 +439,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj1 = new Gem();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num7 = source.ReadInt32();
@@ -449,7 +449,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.Gem obj = new Gem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -458,7 +458,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.Gem obj = new Gem();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -477,7 +477,7 @@ namespace com.obrevel.xy.proto
             if (generalResponse != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                token = ProtoWriter.StartSubItem((object)generalResponse, dest);
+                token = ProtoWriter.StartSubItem(generalResponse, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(generalResponse, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -488,7 +488,7 @@ namespace com.obrevel.xy.proto
                 foreach (global::com.obrevel.xy.proto.ItemDto itemDto in instance.items)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    token = ProtoWriter.StartSubItem((object)itemDto, dest);
+                    token = ProtoWriter.StartSubItem(itemDto, dest);
                     global::com.obrevel.xy.proto.TSModelSerializer.Write(itemDto, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -536,7 +536,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // The existing GeneralResponse is reused as the merge target for field 1.
@@ -555,7 +555,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj1 = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         // Same append-without-replace rule as other repeated fields: entries read
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj1 = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num2 = source.ReadInt32();
@@ -588,7 +588,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj1 = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num3 = source.ReadInt32();
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj1 = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         int num4 = source.ReadInt32();
@@ -608,7 +608,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj1 = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj1, source);
+                            ProtoReader.NoteObject(obj1, source);
                             instance = obj1;
                         }
                         string str = source.ReadString();
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemAutoMixResultDto obj = new GemAutoMixResultDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GemAutoMixResultDto obj = new GemAutoMixResultDto();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -686,7 +686,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         int num1 = source.ReadInt32();
@@ -698,7 +698,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         int num2 = source.ReadInt32();
@@ -708,7 +708,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         int num3 = source.ReadInt32();
@@ -718,7 +718,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         int num4 = source.ReadInt32();
@@ -728,7 +728,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -737,7 +737,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GemGradeData obj = new GemGradeData();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -762,7 +762,7 @@ namespace com.obrevel.xy.proto
             if (generalResponse != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)generalResponse, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(generalResponse, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(generalResponse, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -783,7 +783,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemMixResultDto obj = new GemMixResultDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         bool flag = source.ReadBoolean();
@@ -793,7 +793,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemMixResultDto obj = new GemMixResultDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // Field 2 here carries the parent GeneralResponse, unlike the sibling
@@ -814,7 +814,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GemMixResultDto obj = new GemMixResultDto();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -823,7 +823,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GemMixResultDto obj = new GemMixResultDto();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -885,7 +885,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         int num1 = source.ReadInt32();
@@ -895,7 +895,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         string str1 = source.ReadString();
@@ -909,7 +909,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         string str2 = source.ReadString();
@@ -923,7 +923,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         string str3 = source.ReadString();
@@ -937,7 +937,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         // Boolean read as a varint. A non-zero value reads as true.
@@ -948,7 +948,7 @@ namespace com.obrevel.xy.proto
                         if (instance == null)
                         {
                             global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                            ProtoReader.NoteObject((object)obj, source);
+                            ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -957,7 +957,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
                 global::com.obrevel.xy.proto.GeneralItem obj = new GeneralItem();
-                ProtoReader.NoteObject((object)obj, source);
+                ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
             return instance;
@@ -996,7 +996,7 @@ namespace com.obrevel.xy.proto
                 foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage typedMessage in instance.xparams)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)typedMessage, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(typedMessage, dest);
                     global::com.obrevel.xy.proto.TSModelSerializer.Write(typedMessage, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }

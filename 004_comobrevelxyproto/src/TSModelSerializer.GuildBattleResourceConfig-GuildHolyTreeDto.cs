@@ -15,7 +15,7 @@ namespace com.obrevel.xy.proto
         private static void Write(global::com.obrevel.xy.proto.GuildBattleResourceConfig obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A derived instance would lose its extra members,
             // since only these fields are written, so it is rejected instead.
-            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildBattleResourceConfig))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildBattleResourceConfig), ((object)obj).GetType());
+            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildBattleResourceConfig))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildBattleResourceConfig), obj.GetType());
 
             int id = obj.id;
             // Zero is never written, so the reader sees no field and leaves the property as it
@@ -172,7 +172,7 @@ namespace com.obrevel.xy.proto
         /// as varints, and player info as nested field 4.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.GuildBattleSceneDto obj, global::ProtoBuf.ProtoWriter writer) {
-            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildBattleSceneDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildBattleSceneDto), ((object)obj).GetType());
+            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildBattleSceneDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildBattleSceneDto), obj.GetType());
 
             // One token is reused for every nested write. Each StartSubItem must be closed by its
             // EndSubItem before the next one starts, or the length prefixes nest wrongly.
@@ -279,7 +279,7 @@ namespace com.obrevel.xy.proto
         /// out under its own header for fields 2 to 6.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.GuildDto obj, global::ProtoBuf.ProtoWriter writer) {
-            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildDto), ((object)obj).GetType());
+            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildDto), obj.GetType());
 
             SubItemToken token;
             global::com.obrevel.xy.proto.GuildBaseDto guildBase = obj.parentGuildDto;
@@ -508,7 +508,7 @@ namespace com.obrevel.xy.proto
         /// Writes GuildHolyTree, five int fields, each skipped when zero.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.GuildHolyTree obj, global::ProtoBuf.ProtoWriter writer) {
-            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildHolyTree))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildHolyTree), ((object)obj).GetType());
+            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildHolyTree))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildHolyTree), obj.GetType());
 
             int id = obj.id;
             if(id != default(int))
@@ -591,7 +591,7 @@ namespace com.obrevel.xy.proto
         /// or empty.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.GuildHolyTreeDto obj, global::ProtoBuf.ProtoWriter writer) {
-            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildHolyTreeDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildHolyTreeDto), ((object)obj).GetType());
+            if(obj.GetType()!=typeof(global::com.obrevel.xy.proto.GuildHolyTreeDto))ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GuildHolyTreeDto), obj.GetType());
 
             string guildId = obj.guildId;
             if(!string.IsNullOrEmpty(guildId))

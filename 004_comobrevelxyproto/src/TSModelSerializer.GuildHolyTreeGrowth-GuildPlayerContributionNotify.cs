@@ -7,8 +7,8 @@ namespace com.obrevel.xy.proto
             // Checks the exact runtime type, not assignability. A subclass is rejected because
             // this writer knows only the fields declared here, and any extra fields it added would
             // be lost without notice.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeGrowth))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeGrowth), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeGrowth))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeGrowth), obj.GetType());
             // A field equal to its default is skipped, so 0 never reaches the wire. On read the
             // field keeps whatever obj already holds, which is 0 for a new object.
             int num = obj.id;
@@ -130,7 +130,7 @@ namespace com.obrevel.xy.proto
                                                     // as it exists, before any field is assigned. The
                                                     // object is created only when the first field
                                                     // arrives.
-                                                    global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                                    global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                                     obj = holyTreeGrowth;
                                                 }
                                                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -140,7 +140,7 @@ namespace com.obrevel.xy.proto
                                                 if (obj == null)
                                                 {
                                                     global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                                    global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                                    global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                                     obj = holyTreeGrowth;
                                                 }
                                                 // A repeated field number is not an error. Each
@@ -155,7 +155,7 @@ namespace com.obrevel.xy.proto
                                             if (obj == null)
                                             {
                                                 global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                                global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                                global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                                 obj = holyTreeGrowth;
                                             }
                                             int num = reader.ReadInt32();
@@ -167,7 +167,7 @@ namespace com.obrevel.xy.proto
                                         if (obj == null)
                                         {
                                             global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                            global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                            global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                             obj = holyTreeGrowth;
                                         }
                                         int num = reader.ReadInt32();
@@ -179,7 +179,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                         global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                         obj = holyTreeGrowth;
                                     }
                                     int num = reader.ReadInt32();
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
                                 if (obj == null)
                                 {
                                     global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                     obj = holyTreeGrowth;
                                 }
                                 int num = reader.ReadInt32();
@@ -203,7 +203,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                                 obj = holyTreeGrowth;
                             }
                             int num = reader.ReadInt32();
@@ -215,7 +215,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                             obj = holyTreeGrowth;
                         }
                         int num = reader.ReadInt32();
@@ -227,7 +227,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                         obj = holyTreeGrowth;
                     }
                     int num = reader.ReadInt32();
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildHolyTreeGrowth holyTreeGrowth = new global::com.obrevel.xy.proto.GuildHolyTreeGrowth();
-                global::ProtoBuf.ProtoReader.NoteObject((object) holyTreeGrowth, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(holyTreeGrowth, reader);
                 obj = holyTreeGrowth;
             }
             return obj;
@@ -247,8 +247,8 @@ namespace com.obrevel.xy.proto
 
         private static void Write(global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify), obj.GetType());
             string guildId = obj.guildId;
             // Null and empty guildId are both skipped, so the reader cannot tell them apart. After
             // a read, both leave guildId at whatever the object already held.
@@ -295,7 +295,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify treeMatureNotify = new global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) treeMatureNotify, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(treeMatureNotify, reader);
                             obj = treeMatureNotify;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -305,7 +305,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify treeMatureNotify = new global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) treeMatureNotify, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(treeMatureNotify, reader);
                             obj = treeMatureNotify;
                         }
                         int num = reader.ReadInt32();
@@ -317,7 +317,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify treeMatureNotify = new global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) treeMatureNotify, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(treeMatureNotify, reader);
                         obj = treeMatureNotify;
                     }
                     string str = reader.ReadString();
@@ -331,7 +331,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify treeMatureNotify = new global::com.obrevel.xy.proto.GuildHolyTreeMatureNotify();
-                global::ProtoBuf.ProtoReader.NoteObject((object) treeMatureNotify, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(treeMatureNotify, reader);
                 obj = treeMatureNotify;
             }
             return obj;
@@ -341,8 +341,8 @@ namespace com.obrevel.xy.proto
         {
             // The exact-type check has the same rule as in every writer here: subclasses throw
             // instead of being written with only the base fields.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildHolytreeNofity))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolytreeNofity), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildHolytreeNofity))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolytreeNofity), obj.GetType());
             string guildId = obj.guildId;
             if (guildId == null)
             {
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildHolytreeNofity guildHolytreeNofity = new global::com.obrevel.xy.proto.GuildHolytreeNofity();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) guildHolytreeNofity, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(guildHolytreeNofity, reader);
                                 obj = guildHolytreeNofity;
                             }
                             reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -404,7 +404,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildHolytreeNofity guildHolytreeNofity = new global::com.obrevel.xy.proto.GuildHolytreeNofity();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) guildHolytreeNofity, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(guildHolytreeNofity, reader);
                                 obj = guildHolytreeNofity;
                             }
                             int num = reader.ReadInt32();
@@ -416,7 +416,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolytreeNofity guildHolytreeNofity = new global::com.obrevel.xy.proto.GuildHolytreeNofity();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) guildHolytreeNofity, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(guildHolytreeNofity, reader);
                             obj = guildHolytreeNofity;
                         }
                         int num = reader.ReadInt32();
@@ -428,7 +428,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildHolytreeNofity guildHolytreeNofity = new global::com.obrevel.xy.proto.GuildHolytreeNofity();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) guildHolytreeNofity, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(guildHolytreeNofity, reader);
                         obj = guildHolytreeNofity;
                     }
                     string str = reader.ReadString();
@@ -439,7 +439,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildHolytreeNofity guildHolytreeNofity = new global::com.obrevel.xy.proto.GuildHolytreeNofity();
-                global::ProtoBuf.ProtoReader.NoteObject((object) guildHolytreeNofity, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(guildHolytreeNofity, reader);
                 obj = guildHolytreeNofity;
             }
             return obj;
@@ -449,8 +449,8 @@ namespace com.obrevel.xy.proto
         {
             // Rejects subclasses for the same reason: only the two fields declared here would be
             // written.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify), obj.GetType());
             string guildId = obj.guildId;
             if (guildId == null)
             {
@@ -491,7 +491,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify upGradeNotify = new global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) upGradeNotify, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(upGradeNotify, reader);
                             obj = upGradeNotify;
                         }
                         reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -501,7 +501,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify upGradeNotify = new global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) upGradeNotify, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(upGradeNotify, reader);
                             obj = upGradeNotify;
                         }
                         int num = reader.ReadInt32();
@@ -513,7 +513,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify upGradeNotify = new global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) upGradeNotify, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(upGradeNotify, reader);
                         obj = upGradeNotify;
                     }
                     string str = reader.ReadString();
@@ -524,7 +524,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify upGradeNotify = new global::com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify();
-                global::ProtoBuf.ProtoReader.NoteObject((object) upGradeNotify, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(upGradeNotify, reader);
                 obj = upGradeNotify;
             }
             return obj;
@@ -533,8 +533,8 @@ namespace com.obrevel.xy.proto
         private static void Write(global::com.obrevel.xy.proto.GuildInvitaDto obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Rejects subclasses, whose extra fields would otherwise be silently dropped.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildInvitaDto))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildInvitaDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildInvitaDto))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildInvitaDto), obj.GetType());
             // All five fields are strings at numbers 1 to 5, each sent only when it is non-null
             // and non-empty. An invite with every string empty writes only its extension data.
             string invitaPlayerId = obj.invitaPlayerId;
@@ -620,7 +620,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                         global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                                         obj = guildInvitaDto;
                                     }
                                     reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -630,7 +630,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                         global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                                         obj = guildInvitaDto;
                                     }
                                     string str = reader.ReadString();
@@ -643,7 +643,7 @@ namespace com.obrevel.xy.proto
                                 if (obj == null)
                                 {
                                     global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                                     obj = guildInvitaDto;
                                 }
                                 string str = reader.ReadString();
@@ -656,7 +656,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                                 obj = guildInvitaDto;
                             }
                             string str = reader.ReadString();
@@ -669,7 +669,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                             obj = guildInvitaDto;
                         }
                         string str = reader.ReadString();
@@ -682,7 +682,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                         obj = guildInvitaDto;
                     }
                     string str = reader.ReadString();
@@ -693,7 +693,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildInvitaDto guildInvitaDto = new global::com.obrevel.xy.proto.GuildInvitaDto();
-                global::ProtoBuf.ProtoReader.NoteObject((object) guildInvitaDto, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(guildInvitaDto, reader);
                 obj = guildInvitaDto;
             }
             return obj;
@@ -702,8 +702,8 @@ namespace com.obrevel.xy.proto
         private static void Write(global::com.obrevel.xy.proto.GuildInvitaResultDto obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Rejects subclasses, as the other writers do.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildInvitaResultDto))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildInvitaResultDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildInvitaResultDto))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildInvitaResultDto), obj.GetType());
             string invitaPlayerId = obj.invitaPlayerId;
             if (invitaPlayerId == null)
             {
@@ -803,7 +803,7 @@ namespace com.obrevel.xy.proto
                                         if (obj == null)
                                         {
                                             global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                                            global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                                            global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                                             obj = invitaResultDto;
                                         }
                                         reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -813,7 +813,7 @@ namespace com.obrevel.xy.proto
                                         if (obj == null)
                                         {
                                             global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                                            global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                                            global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                                             obj = invitaResultDto;
                                         }
                                         string str = reader.ReadString();
@@ -826,7 +826,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                         global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                                         obj = invitaResultDto;
                                     }
                                     string str = reader.ReadString();
@@ -839,7 +839,7 @@ namespace com.obrevel.xy.proto
                                 if (obj == null)
                                 {
                                     global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                                     obj = invitaResultDto;
                                 }
                                 // Field 4 is the only boolean in this message; every other field
@@ -853,7 +853,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                                 obj = invitaResultDto;
                             }
                             string str = reader.ReadString();
@@ -866,7 +866,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                             obj = invitaResultDto;
                         }
                         string str = reader.ReadString();
@@ -879,7 +879,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                         obj = invitaResultDto;
                     }
                     string str = reader.ReadString();
@@ -890,7 +890,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildInvitaResultDto invitaResultDto = new global::com.obrevel.xy.proto.GuildInvitaResultDto();
-                global::ProtoBuf.ProtoReader.NoteObject((object) invitaResultDto, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(invitaResultDto, reader);
                 obj = invitaResultDto;
             }
             return obj;
@@ -903,8 +903,8 @@ namespace com.obrevel.xy.proto
         private static void Write(global::com.obrevel.xy.proto.GuildListDto obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Rejects subclasses before anything, including the nested response, is written.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildListDto))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildListDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildListDto))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildListDto), obj.GetType());
             global::com.obrevel.xy.proto.GeneralResponse generalResponse = obj.parentGuildListDto;
             // Only a null response is skipped. Any non-null response is always sent, even when all
             // of its own fields are left out and it encodes as a zero-length field 1.
@@ -919,7 +919,7 @@ namespace com.obrevel.xy.proto
                 // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
                 // once the nested message is written. Every start must be closed by EndSubItem
                 // with the same token, in nesting order.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) generalResponse, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(generalResponse, writer);
                 // The nested response goes through its own Write, which applies the same
                 // exact-type check and default skipping to its fields.
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(generalResponse, writer);
@@ -943,7 +943,7 @@ namespace com.obrevel.xy.proto
                         // not packed. A null list and an empty list both write nothing, so the
                         // reader cannot tell them apart.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                         // Each element goes through the GuildDto writer, which applies its own
                         // exact-type check.
                         global::com.obrevel.xy.proto.TSModelSerializer.Write(current, writer);
@@ -1034,7 +1034,7 @@ namespace com.obrevel.xy.proto
                                             if (obj == null)
                                             {
                                                 global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                                global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                                global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                                 obj = guildListDto;
                                             }
                                             reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
@@ -1044,7 +1044,7 @@ namespace com.obrevel.xy.proto
                                             if (obj == null)
                                             {
                                                 global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                                global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                                global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                                 obj = guildListDto;
                                             }
                                             int num = reader.ReadInt32();
@@ -1056,7 +1056,7 @@ namespace com.obrevel.xy.proto
                                         if (obj == null)
                                         {
                                             global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                            global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                            global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                             obj = guildListDto;
                                         }
                                         int num = reader.ReadInt32();
@@ -1068,7 +1068,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                         global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                         obj = guildListDto;
                                     }
                                     int num = reader.ReadInt32();
@@ -1080,7 +1080,7 @@ namespace com.obrevel.xy.proto
                                 if (obj == null)
                                 {
                                     global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                     obj = guildListDto;
                                 }
                                 int num = reader.ReadInt32();
@@ -1092,7 +1092,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                                 global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                                global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                                 obj = guildListDto;
                             }
                             int num = reader.ReadInt32();
@@ -1106,7 +1106,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                             global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                             obj = guildListDto;
                         }
                         System.Collections.Generic.List<global::com.obrevel.xy.proto.GuildDto> list = obj.list;
@@ -1137,7 +1137,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                         global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                         obj = guildListDto;
                     }
                     // Reads the current nested response before the sub-item starts, so the nested
@@ -1156,7 +1156,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
                 global::com.obrevel.xy.proto.GuildListDto guildListDto = new global::com.obrevel.xy.proto.GuildListDto();
-                global::ProtoBuf.ProtoReader.NoteObject((object) guildListDto, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(guildListDto, reader);
                 obj = guildListDto;
             }
             return obj;
@@ -1170,8 +1170,8 @@ namespace com.obrevel.xy.proto
         private static void Write(global::com.obrevel.xy.proto.GuildPlayerContributionNotify obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Rejects subclasses before any counter is written.
-            if (((object) obj).GetType() != typeof (global::com.obrevel.xy.proto.GuildPlayerContributionNotify))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildPlayerContributionNotify), ((object) obj).GetType());
+            if (obj.GetType() != typeof (global::com.obrevel.xy.proto.GuildPlayerContributionNotify))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.GuildPlayerContributionNotify), obj.GetType());
             // A negative counter would take ten bytes on the wire; zero takes none.
             int dayContribution = obj.dayContribution;
             if (dayContribution != 0)

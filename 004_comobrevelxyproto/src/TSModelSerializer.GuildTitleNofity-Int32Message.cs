@@ -24,7 +24,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildTitleNofity();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -33,7 +33,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildTitleNofity();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // Field 1 is an embedded message. It is merged into the existing parentGuildTitleNofity
           // when there is one, otherwise a new one is created, and it is bracketed by StartSubItem
@@ -56,7 +56,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildTitleNofity();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string guildId;
           // A null string keeps the previous value. An empty string read from the wire is still
@@ -72,7 +72,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildTitleNofity();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string guildName;
           if ((guildName = source__.ReadString()) != null)
@@ -86,7 +86,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildTitleNofity();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           int position;
           object__.position = position = source__.ReadInt32();
@@ -98,7 +98,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new GuildTitleNofity();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -166,7 +166,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -175,7 +175,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.id = value = source__.ReadInt32();
           continue;
@@ -184,7 +184,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.capacity = value = source__.ReadInt32();
           continue;
@@ -193,7 +193,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string attachEffect;
           if ((attachEffect = source__.ReadString()) != null)
@@ -207,7 +207,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.consumeGuildAssets = value = source__.ReadInt32();
           continue;
@@ -216,7 +216,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new GuildUpGrade();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string channelMsg;
           if ((channelMsg = source__.ReadString()) != null)
@@ -230,7 +230,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new GuildUpGrade();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -303,7 +303,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -312,7 +312,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.id = value = source__.ReadInt32();
           continue;
@@ -321,7 +321,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.index = value = source__.ReadInt32();
           continue;
@@ -330,7 +330,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string title;
           if ((title = source__.ReadString()) != null)
@@ -344,7 +344,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.type = value = source__.ReadInt32();
           continue;
@@ -353,7 +353,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.param = value = source__.ReadInt32();
           continue;
@@ -362,7 +362,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Help();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // Strings are always length-delimited, so repeated string fields have no packed form.
           // Each entry carries its own header, and consecutive headers for field 6 are drained in
@@ -386,7 +386,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new Help();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -432,7 +432,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HelpDesc();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -441,7 +441,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HelpDesc();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.id = value = source__.ReadInt32();
           continue;
@@ -450,7 +450,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HelpDesc();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string name;
           if ((name = source__.ReadString()) != null)
@@ -464,7 +464,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HelpDesc();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string desc;
           if ((desc = source__.ReadString()) != null)
@@ -478,7 +478,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new HelpDesc();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -604,7 +604,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -613,7 +613,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.id = value = source__.ReadInt32();
           continue;
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string name;
           if ((name = source__.ReadString()) != null)
@@ -636,7 +636,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.gender = value = source__.ReadInt32();
           continue;
@@ -645,7 +645,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string style;
           if ((style = source__.ReadString()) != null)
@@ -659,7 +659,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string description;
           if ((description = source__.ReadString()) != null)
@@ -673,7 +673,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.icon = value = source__.ReadInt32();
           continue;
@@ -682,7 +682,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.moveSpeed = value = source__.ReadInt32();
           continue;
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // New values are appended to any list already on the object. Reading into an existing
           // Hero therefore extends petId instead of replacing it, and repeated blocks of field 8
@@ -736,7 +736,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.silver = value = source__.ReadInt32();
           continue;
@@ -745,7 +745,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.sceneId = value = source__.ReadInt32();
           continue;
@@ -754,7 +754,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           float single;
           object__.x = single = source__.ReadSingle();
@@ -764,7 +764,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.y = single = source__.ReadSingle();
           continue;
@@ -773,7 +773,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.radius = single = source__.ReadSingle();
           continue;
@@ -782,7 +782,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Hero();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // As with content in Help, a list created when petDescription is null is not stored on
           // the object.
@@ -803,7 +803,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new Hero();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -889,7 +889,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -897,7 +897,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.id = value = source__.ReadInt32();
           continue;
@@ -905,7 +905,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.eventType = value = source__.ReadInt32();
           continue;
@@ -913,7 +913,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.rate = value = source__.ReadInt32();
           continue;
@@ -921,7 +921,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           object__.channel = value = source__.ReadInt32();
           continue;
@@ -929,7 +929,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           string notice;
           if ((notice = source__.ReadString()) != null)
@@ -942,7 +942,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // Values are appended to the existing itemId list. A new list created when itemId is
           // null stays local and is not stored on the object.
@@ -975,7 +975,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new HolyTreeEvent();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           // The same rules as field 6 apply. Values are appended to the existing itemCount list,
           // and a list created when the field is null is not stored on the object.
@@ -1006,7 +1006,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new HolyTreeEvent();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }
@@ -1043,7 +1043,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Int32Message();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           source__.AppendExtensionData((IExtensible) object__);
           continue;
@@ -1052,7 +1052,7 @@ namespace com.obrevel.xy.proto {
           if (object__ == null)
           {
             object__ = new Int32Message();
-            ProtoReader.NoteObject((object) object__, source__);
+            ProtoReader.NoteObject(object__, source__);
           }
           int value;
           // Int32 values are read as varints. A negative value written by WriteInt32 takes ten
@@ -1064,7 +1064,7 @@ namespace com.obrevel.xy.proto {
       if (object__ == null)
       {
         object__ = new Int32Message();
-        ProtoReader.NoteObject((object) object__, source__);
+        ProtoReader.NoteObject(object__, source__);
       }
       return object__;
     }

@@ -5,7 +5,7 @@ namespace com.obrevel.xy.proto {
         /// any subclass rather than silently dropping its extra state.
         /// </summary>
         private static void Write(Int64Message obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(Int64Message))) {
+            if (obj.GetType() != (typeof(Int64Message))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Int64Message), (obj).GetType());
             }
             // A value of 0 is left off the wire entirely. The reader then never sets the field, so
@@ -63,7 +63,7 @@ namespace com.obrevel.xy.proto {
         /// list elements are written one by one, including zeros.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.ItemConfig obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.ItemConfig))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.ItemConfig))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ItemConfig), (obj).GetType());
             }
             var tmp = (obj).id;
@@ -202,7 +202,7 @@ namespace com.obrevel.xy.proto {
         /// when 0. A prize with every value 0 therefore encodes as nothing but any extension data.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.ItemDrawPrize obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.ItemDrawPrize))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.ItemDrawPrize))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ItemDrawPrize), (obj).GetType());
             }
             var tmp = (obj).id;
@@ -305,7 +305,7 @@ namespace com.obrevel.xy.proto {
         /// Encodes an ItemDto, with the nested parent written as a length-delimited sub-message.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.ItemDto obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.ItemDto))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.ItemDto))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ItemDto), (obj).GetType());
             }
             var tmp = (obj).itemId;
@@ -387,7 +387,7 @@ namespace com.obrevel.xy.proto {
         /// written in order, one field-6 header each.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.Journal obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.Journal))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.Journal))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Journal), (obj).GetType());
             }
             var tmp = (obj).id;
@@ -531,7 +531,7 @@ namespace com.obrevel.xy.proto {
         /// field 2.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.JournalDto obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.JournalDto))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.JournalDto))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.JournalDto), (obj).GetType());
             }
             // The list is written unpacked, with zeros included. A null list and an empty list
@@ -615,7 +615,7 @@ namespace com.obrevel.xy.proto {
         /// unpacked.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.JournalNotify obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.JournalNotify))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.JournalNotify))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.JournalNotify), (obj).GetType());
             }
             var tmp = (obj).journalId;
@@ -678,7 +678,7 @@ namespace com.obrevel.xy.proto {
         /// null one is omitted, and the reader then leaves that member unset.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.KickoutSceneNotify obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.KickoutSceneNotify))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.KickoutSceneNotify))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.KickoutSceneNotify), (obj).GetType());
             }
             var tmp = (obj).scene;
@@ -752,7 +752,7 @@ namespace com.obrevel.xy.proto {
         /// two differ only in which serializer path is chosen.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.LeaveSceneNotify obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)(obj).GetType()) != (typeof(com.obrevel.xy.proto.LeaveSceneNotify))) {
+            if (obj.GetType() != (typeof(com.obrevel.xy.proto.LeaveSceneNotify))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.LeaveSceneNotify), (obj).GetType());
             }
             var tmp = (obj).scene;

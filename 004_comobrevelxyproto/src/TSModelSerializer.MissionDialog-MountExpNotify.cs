@@ -139,7 +139,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(MissionSubmitCondition instance, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass would carry members this fixed layout cannot
       // describe, so it is rejected instead of being written partially.
-      if ((object)instance.GetType() != typeof(MissionSubmitCondition)) {
+      if (instance.GetType() != typeof(MissionSubmitCondition)) {
         ThrowUnexpectedSubtype(typeof(MissionSubmitCondition), instance.GetType());
       }
       #pragma warning disable CS0612, CS0618
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto {
     /// apart from "not sent".
     /// </summary>
     private static void Write(MissionTarget instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(MissionTarget)) {
+      if (instance.GetType() != typeof(MissionTarget)) {
         ThrowUnexpectedSubtype(typeof(MissionTarget), instance.GetType());
       }
       int tmp1 = instance.id;
@@ -269,7 +269,7 @@ namespace com.obrevel.xy.proto {
     /// they arrive through extension data, and AppendExtensionData at the end writes them back out.
     /// </summary>
     private static void Write(Monster instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(Monster)) {
+      if (instance.GetType() != typeof(Monster)) {
         ThrowUnexpectedSubtype(typeof(Monster), instance.GetType());
       }
       int tmp1 = instance.id;
@@ -757,7 +757,7 @@ namespace com.obrevel.xy.proto {
     /// Writes a MonsterGrade. All four values are int32 varints and are omitted when they are zero.
     /// </summary>
     private static void Write(MonsterGrade instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(MonsterGrade)) {
+      if (instance.GetType() != typeof(MonsterGrade)) {
         ThrowUnexpectedSubtype(typeof(MonsterGrade), instance.GetType());
       }
       int tmp1 = instance.id;
@@ -860,7 +860,7 @@ namespace com.obrevel.xy.proto {
     /// MonsterGradeAddition carries only id. Every other field is kept through extension data.
     /// </summary>
     private static void Write(MonsterGradeAddition instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(MonsterGradeAddition)) {
+      if (instance.GetType() != typeof(MonsterGradeAddition)) {
         ThrowUnexpectedSubtype(typeof(MonsterGradeAddition), instance.GetType());
       }
       int tmp1 = instance.id;
@@ -914,7 +914,7 @@ namespace com.obrevel.xy.proto {
     /// Writes a Mood. Its id and name follow the same default-omission rule as the other messages.
     /// </summary>
     private static void Write(Mood instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(Mood)) {
+      if (instance.GetType() != typeof(Mood)) {
         ThrowUnexpectedSubtype(typeof(Mood), instance.GetType());
       }
       int tmp1 = instance.id;
@@ -984,7 +984,7 @@ namespace com.obrevel.xy.proto {
     /// only extension data, if there is any, is written.
     /// </summary>
     private static void Write(MountExpNotify instance, ProtoBuf.ProtoWriter dest) {
-      if ((object)instance.GetType() != typeof(MountExpNotify)) {
+      if (instance.GetType() != typeof(MountExpNotify)) {
         ThrowUnexpectedSubtype(typeof(MountExpNotify), instance.GetType());
       }
       int tmp1 = instance.exp;

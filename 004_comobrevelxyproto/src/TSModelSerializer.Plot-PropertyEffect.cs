@@ -138,7 +138,7 @@ namespace com.obrevel.xy.proto
                               // reference tracking. The instance is created only when the first
                               // field arrives, so an obj passed in by the caller is filled in
                               // place instead of replaced.
-                              ProtoReader.NoteObject((object) instance, reader);
+                              ProtoReader.NoteObject(instance, reader);
                               obj = instance;
                             }
                             // Fields this reader does not know are kept on the object as extension
@@ -151,7 +151,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                               Plot instance = new Plot();
-                              ProtoReader.NoteObject((object) instance, reader);
+                              ProtoReader.NoteObject(instance, reader);
                               obj = instance;
                             }
                             string str = reader.ReadString();
@@ -165,7 +165,7 @@ namespace com.obrevel.xy.proto
                           if (obj == null)
                           {
                             Plot instance = new Plot();
-                            ProtoReader.NoteObject((object) instance, reader);
+                            ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                           }
                           bool flag = reader.ReadBoolean();
@@ -177,7 +177,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                           Plot instance = new Plot();
-                          ProtoReader.NoteObject((object) instance, reader);
+                          ProtoReader.NoteObject(instance, reader);
                           obj = instance;
                         }
                         // Reading an int32 that was sent as a ten-byte negative varint gives back
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
                       if (obj == null)
                       {
                         Plot instance = new Plot();
-                        ProtoReader.NoteObject((object) instance, reader);
+                        ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                       }
                       int num = reader.ReadInt32();
@@ -203,7 +203,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                       Plot instance = new Plot();
-                      ProtoReader.NoteObject((object) instance, reader);
+                      ProtoReader.NoteObject(instance, reader);
                       obj = instance;
                     }
                     bool flag = reader.ReadBoolean();
@@ -215,7 +215,7 @@ namespace com.obrevel.xy.proto
                   if (obj == null)
                   {
                     Plot instance = new Plot();
-                    ProtoReader.NoteObject((object) instance, reader);
+                    ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                   }
                   // Elements are added after whatever the existing list already holds, so a second
@@ -256,7 +256,7 @@ namespace com.obrevel.xy.proto
                 if (obj == null)
                 {
                   Plot instance = new Plot();
-                  ProtoReader.NoteObject((object) instance, reader);
+                  ProtoReader.NoteObject(instance, reader);
                   obj = instance;
                 }
                 // Handled the same way as field 5, with both packed and unpacked input accepted.
@@ -286,7 +286,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 Plot instance = new Plot();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               string str = reader.ReadString();
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               Plot instance = new Plot();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             string str = reader.ReadString();
@@ -312,7 +312,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             Plot instance = new Plot();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           int num = reader.ReadInt32();
@@ -323,7 +323,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         Plot instance = new Plot();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
@@ -345,7 +345,7 @@ namespace com.obrevel.xy.proto
         // the header uses the String wire type. A null member is omitted entirely. A non-null
         // member with nothing set still writes a zero-length entry, and the reader then creates an
         // instance for it.
-        SubItemToken token = ProtoWriter.StartSubItem((object) acceptMission, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(acceptMission, writer);
         TSModelSerializer.Write(acceptMission, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -353,7 +353,7 @@ namespace com.obrevel.xy.proto
       if (reward != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) reward, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
         TSModelSerializer.Write(reward, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -361,7 +361,7 @@ namespace com.obrevel.xy.proto
       if (missionDto != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) missionDto, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(missionDto, writer);
         TSModelSerializer.Write(missionDto, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -386,7 +386,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 PlotMissionDto instance = new PlotMissionDto();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               reader.AppendExtensionData((IExtensible) obj);
@@ -396,7 +396,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 PlotMissionDto instance = new PlotMissionDto();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               // The existing nested object is passed in, so a repeated occurrence of field 3
@@ -417,7 +417,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PlotMissionDto instance = new PlotMissionDto();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             SubmitRewards reward = obj.submitMissionReward;
@@ -434,7 +434,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             PlotMissionDto instance = new PlotMissionDto();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           GameObjectTypedMessage acceptMission = obj.acceptMission;
@@ -449,7 +449,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         PlotMissionDto instance = new PlotMissionDto();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
@@ -512,7 +512,7 @@ namespace com.obrevel.xy.proto
                 if (obj == null)
                 {
                   PointChangeNotify instance = new PointChangeNotify();
-                  ProtoReader.NoteObject((object) instance, reader);
+                  ProtoReader.NoteObject(instance, reader);
                   obj = instance;
                 }
                 reader.AppendExtensionData((IExtensible) obj);
@@ -522,7 +522,7 @@ namespace com.obrevel.xy.proto
                 if (obj == null)
                 {
                   PointChangeNotify instance = new PointChangeNotify();
-                  ProtoReader.NoteObject((object) instance, reader);
+                  ProtoReader.NoteObject(instance, reader);
                   obj = instance;
                 }
                 string str = reader.ReadString();
@@ -535,7 +535,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 PointChangeNotify instance = new PointChangeNotify();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               int num = reader.ReadInt32();
@@ -547,7 +547,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PointChangeNotify instance = new PointChangeNotify();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             float num = reader.ReadSingle();
@@ -559,7 +559,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             PointChangeNotify instance = new PointChangeNotify();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           float num = reader.ReadSingle();
@@ -569,7 +569,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         PointChangeNotify instance = new PointChangeNotify();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
@@ -609,7 +609,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PointReset instance = new PointReset();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -619,7 +619,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PointReset instance = new PointReset();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             int num = reader.ReadInt32();
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             PointReset instance = new PointReset();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           int num = reader.ReadInt32();
@@ -641,7 +641,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         PointReset instance = new PointReset();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
@@ -711,7 +711,7 @@ namespace com.obrevel.xy.proto
                   if (obj == null)
                   {
                     PointResetNotify instance = new PointResetNotify();
-                    ProtoReader.NoteObject((object) instance, reader);
+                    ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                   }
                   reader.AppendExtensionData((IExtensible) obj);
@@ -721,7 +721,7 @@ namespace com.obrevel.xy.proto
                   if (obj == null)
                   {
                     PointResetNotify instance = new PointResetNotify();
-                    ProtoReader.NoteObject((object) instance, reader);
+                    ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                   }
                   int num = reader.ReadInt32();
@@ -733,7 +733,7 @@ namespace com.obrevel.xy.proto
                 if (obj == null)
                 {
                   PointResetNotify instance = new PointResetNotify();
-                  ProtoReader.NoteObject((object) instance, reader);
+                  ProtoReader.NoteObject(instance, reader);
                   obj = instance;
                 }
                 float num = reader.ReadSingle();
@@ -745,7 +745,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 PointResetNotify instance = new PointResetNotify();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               float num = reader.ReadSingle();
@@ -757,7 +757,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PointResetNotify instance = new PointResetNotify();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             int num = reader.ReadInt32();
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             PointResetNotify instance = new PointResetNotify();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           string str = reader.ReadString();
@@ -780,7 +780,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         PointResetNotify instance = new PointResetNotify();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
@@ -931,7 +931,7 @@ namespace com.obrevel.xy.proto
                                       if (obj == null)
                                       {
                                         PropertyEffect instance = new PropertyEffect();
-                                        ProtoReader.NoteObject((object) instance, reader);
+                                        ProtoReader.NoteObject(instance, reader);
                                         obj = instance;
                                       }
                                       reader.AppendExtensionData((IExtensible) obj);
@@ -941,7 +941,7 @@ namespace com.obrevel.xy.proto
                                       if (obj == null)
                                       {
                                         PropertyEffect instance = new PropertyEffect();
-                                        ProtoReader.NoteObject((object) instance, reader);
+                                        ProtoReader.NoteObject(instance, reader);
                                         obj = instance;
                                       }
                                       int num = reader.ReadInt32();
@@ -953,7 +953,7 @@ namespace com.obrevel.xy.proto
                                     if (obj == null)
                                     {
                                       PropertyEffect instance = new PropertyEffect();
-                                      ProtoReader.NoteObject((object) instance, reader);
+                                      ProtoReader.NoteObject(instance, reader);
                                       obj = instance;
                                     }
                                     int num = reader.ReadInt32();
@@ -965,7 +965,7 @@ namespace com.obrevel.xy.proto
                                   if (obj == null)
                                   {
                                     PropertyEffect instance = new PropertyEffect();
-                                    ProtoReader.NoteObject((object) instance, reader);
+                                    ProtoReader.NoteObject(instance, reader);
                                     obj = instance;
                                   }
                                   int num = reader.ReadInt32();
@@ -977,7 +977,7 @@ namespace com.obrevel.xy.proto
                                 if (obj == null)
                                 {
                                   PropertyEffect instance = new PropertyEffect();
-                                  ProtoReader.NoteObject((object) instance, reader);
+                                  ProtoReader.NoteObject(instance, reader);
                                   obj = instance;
                                 }
                                 int num = reader.ReadInt32();
@@ -989,7 +989,7 @@ namespace com.obrevel.xy.proto
                               if (obj == null)
                               {
                                 PropertyEffect instance = new PropertyEffect();
-                                ProtoReader.NoteObject((object) instance, reader);
+                                ProtoReader.NoteObject(instance, reader);
                                 obj = instance;
                               }
                               int num = reader.ReadInt32();
@@ -1001,7 +1001,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null)
                             {
                               PropertyEffect instance = new PropertyEffect();
-                              ProtoReader.NoteObject((object) instance, reader);
+                              ProtoReader.NoteObject(instance, reader);
                               obj = instance;
                             }
                             int num = reader.ReadInt32();
@@ -1013,7 +1013,7 @@ namespace com.obrevel.xy.proto
                           if (obj == null)
                           {
                             PropertyEffect instance = new PropertyEffect();
-                            ProtoReader.NoteObject((object) instance, reader);
+                            ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                           }
                           int num = reader.ReadInt32();
@@ -1025,7 +1025,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null)
                         {
                           PropertyEffect instance = new PropertyEffect();
-                          ProtoReader.NoteObject((object) instance, reader);
+                          ProtoReader.NoteObject(instance, reader);
                           obj = instance;
                         }
                         int num = reader.ReadInt32();
@@ -1037,7 +1037,7 @@ namespace com.obrevel.xy.proto
                       if (obj == null)
                       {
                         PropertyEffect instance = new PropertyEffect();
-                        ProtoReader.NoteObject((object) instance, reader);
+                        ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                       }
                       int num = reader.ReadInt32();
@@ -1049,7 +1049,7 @@ namespace com.obrevel.xy.proto
                     if (obj == null)
                     {
                       PropertyEffect instance = new PropertyEffect();
-                      ProtoReader.NoteObject((object) instance, reader);
+                      ProtoReader.NoteObject(instance, reader);
                       obj = instance;
                     }
                     int num = reader.ReadInt32();
@@ -1061,7 +1061,7 @@ namespace com.obrevel.xy.proto
                   if (obj == null)
                   {
                     PropertyEffect instance = new PropertyEffect();
-                    ProtoReader.NoteObject((object) instance, reader);
+                    ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                   }
                   int num = reader.ReadInt32();
@@ -1073,7 +1073,7 @@ namespace com.obrevel.xy.proto
                 if (obj == null)
                 {
                   PropertyEffect instance = new PropertyEffect();
-                  ProtoReader.NoteObject((object) instance, reader);
+                  ProtoReader.NoteObject(instance, reader);
                   obj = instance;
                 }
                 int num = reader.ReadInt32();
@@ -1085,7 +1085,7 @@ namespace com.obrevel.xy.proto
               if (obj == null)
               {
                 PropertyEffect instance = new PropertyEffect();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 obj = instance;
               }
               int num = reader.ReadInt32();
@@ -1097,7 +1097,7 @@ namespace com.obrevel.xy.proto
             if (obj == null)
             {
               PropertyEffect instance = new PropertyEffect();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             int num = reader.ReadInt32();
@@ -1109,7 +1109,7 @@ namespace com.obrevel.xy.proto
           if (obj == null)
           {
             PropertyEffect instance = new PropertyEffect();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             obj = instance;
           }
           int num = reader.ReadInt32();
@@ -1119,7 +1119,7 @@ namespace com.obrevel.xy.proto
       if (obj == null)
       {
         PropertyEffect instance = new PropertyEffect();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;

@@ -37,7 +37,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The current parent, possibly null, is handed to the nested read so a
 					// repeated field 1 can build on the same instance instead of starting over.
@@ -63,7 +63,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Rate, round and buffId are plain int32 varints.
 					value = source.ReadInt32();
@@ -77,7 +77,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.round = value;
@@ -90,7 +90,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_10();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.buffId = value;
@@ -185,7 +185,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_11;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.rate = value;
@@ -218,7 +218,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.round = value;
@@ -231,7 +231,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_11();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.buffId = value;
@@ -309,7 +309,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_12;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -329,7 +329,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.rate = value;
@@ -342,7 +342,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.round = value;
@@ -355,7 +355,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_12();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.buffId = value;
@@ -432,7 +432,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_13;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -452,7 +452,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.rate = value;
@@ -465,7 +465,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.round = value;
@@ -478,7 +478,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_13();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.buffId = value;
@@ -545,7 +545,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_14();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_14;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_14();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.hp = value;
@@ -630,7 +630,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_15();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_15;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -650,7 +650,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_15();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.mp = value;
@@ -716,7 +716,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_16();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_16;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -736,7 +736,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_16();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.buffId = value;
@@ -796,7 +796,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_17();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_17;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -869,7 +869,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_18();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_18;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -889,7 +889,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_18();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.itemConfigId = value;
@@ -955,7 +955,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_19();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_19;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -975,7 +975,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_19();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.fallItemId = value;
@@ -1041,7 +1041,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_2();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					PropsParam parent = instance.parentPropsParam_2;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1061,7 +1061,7 @@ namespace com.obrevel.xy.proto{
 					if (instance == null)
 					{
 						instance = new PropsParam_2();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					value = source.ReadInt32();
 					instance.mp = value;

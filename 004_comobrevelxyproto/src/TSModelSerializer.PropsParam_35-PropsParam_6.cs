@@ -122,9 +122,9 @@ namespace com.obrevel.xy.proto
       // Only an instance of exactly PropsParam_37 is accepted, and a derived instance goes to
       // ThrowUnexpectedSubtype. A null obj throws NullReferenceException at GetType before
       // anything is written.
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_37))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_37))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_37), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_37), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_37 = obj.parentPropsParam_37;
       if (__prop_parentPropsParam_37 != null)
@@ -217,9 +217,9 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_38 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_38))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_38))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_38), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_38), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_38 = obj.parentPropsParam_38;
       if (__prop_parentPropsParam_38 != null)
@@ -300,9 +300,9 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_39 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_39))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_39))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_39), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_39), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_39 = obj.parentPropsParam_39;
       if (__prop_parentPropsParam_39 != null)
@@ -383,9 +383,9 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_4 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_4))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_4))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_4), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_4), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_4 = obj.parentPropsParam_4;
       if (__prop_parentPropsParam_4 != null)
@@ -497,9 +497,9 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_40 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_40))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_40))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_40), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_40), obj.GetType());
       }
       // The parent of PropsParam_40 is a PropsParam_38, not the base PropsParam. Field 1 here
       // therefore nests a whole PropsParam_38 record, with its own parent and fallItemId.
@@ -661,9 +661,9 @@ else
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_41 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_41))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_41))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_41), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_41), obj.GetType());
       }
       int __prop_pact = obj.pact;
       if (__prop_pact != default(int))
@@ -719,9 +719,9 @@ else
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_42 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_42))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_42))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_42), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_42), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_42 = obj.parentPropsParam_42;
       if (__prop_parentPropsParam_42 != null)
@@ -802,9 +802,9 @@ else
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_5 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_5))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_5))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_5), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_5), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_5 = obj.parentPropsParam_5;
       if (__prop_parentPropsParam_5 != null)
@@ -914,9 +914,9 @@ else
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_6 obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_6))
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_6))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_6), ((object)obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_6), obj.GetType());
       }
       global::com.obrevel.xy.proto.PropsParam __prop_parentPropsParam_6 = obj.parentPropsParam_6;
       if (__prop_parentPropsParam_6 != null)

@@ -14,7 +14,7 @@ namespace com.obrevel.xy.proto {
         // Only the exact type is accepted. A derived type throws here, because this writer emits
         // only the members listed below, and any extra state a subclass carries would otherwise be
         // lost without notice.
-        if (((object)obj).GetType() != typeof(Question)) TypeModel.ThrowUnexpectedSubtype(typeof(Question), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Question)) TypeModel.ThrowUnexpectedSubtype(typeof(Question), obj.GetType());
         int id = obj.id;
         // Zero is the default and is not written. When reading into an existing instance, a stale
         // nonzero id therefore survives a message whose id is 0.
@@ -69,7 +69,7 @@ namespace com.obrevel.xy.proto {
         }
         // Re-emits the unknown fields that Read stored through its default branch, after all known
         // fields. For example, a field 3 received on a Question is written back here unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Merges the stream into obj, or into a new Question when obj is null. Only fields present in
@@ -89,30 +89,30 @@ namespace com.obrevel.xy.proto {
                 // The instance is created lazily at the first field of any number, so the default
                 // branch always has an object to attach extension data to.
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
                         // The new instance is handed to the reader through NoteObject as soon as
                         // it exists, before any member is set. Every creation path in these Read
                         // methods follows the same order.
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     int id = source.ReadInt32();
                     obj.id = id;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     int typeId = source.ReadInt32();
                     obj.typeId = typeId;
                     break;
                 case 4:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     string answerOfA = source.ReadString();
@@ -123,9 +123,9 @@ namespace com.obrevel.xy.proto {
                     }
                     break;
                 case 5:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     string answerOfB = source.ReadString();
@@ -134,9 +134,9 @@ namespace com.obrevel.xy.proto {
                     }
                     break;
                 case 6:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     string answerOfC = source.ReadString();
@@ -145,9 +145,9 @@ namespace com.obrevel.xy.proto {
                     }
                     break;
                 case 7:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     string answerOfD = source.ReadString();
@@ -156,18 +156,18 @@ namespace com.obrevel.xy.proto {
                     }
                     break;
                 case 8:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     int key = source.ReadInt32();
                     obj.key = key;
                     break;
                 case 9:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     string questionDesc = source.ReadString();
@@ -179,9 +179,9 @@ namespace com.obrevel.xy.proto {
                 // member for. The raw field is stored on the instance so that Write can append it
                 // again, and unknown data survives a read and write round trip.
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Question question = new Question();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) question, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(question, source);
                         obj = question;
                     }
                     source.AppendExtensionData((IExtensible) obj);
@@ -190,9 +190,9 @@ namespace com.obrevel.xy.proto {
         }
         // A message with no fields at all still yields a fresh instance, so this method never
         // returns null.
-        if((object)obj == null) {
+        if(obj == null) {
             Question result = new Question();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -203,7 +203,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(QuestionAnswerResultDto obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(QuestionAnswerResultDto)) TypeModel.ThrowUnexpectedSubtype(typeof(QuestionAnswerResultDto), ((object)obj).GetType());
+        if (obj.GetType() != typeof(QuestionAnswerResultDto)) TypeModel.ThrowUnexpectedSubtype(typeof(QuestionAnswerResultDto), obj.GetType());
         // Only true is written. False is the default, so on read an absent field leaves the member
         // unchanged.
         if(obj.right) {
@@ -223,13 +223,13 @@ namespace com.obrevel.xy.proto {
         // EndSubItem must bracket the inner Write so the length prefix covers exactly its bytes. A
         // null parent is left out entirely.
         GeneralResponse parent = obj.parentQuestionAnswerResultDto;
-        if((object)parent != null){
+        if(parent != null){
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) parent, dest);
+            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
             Write(parent, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Merges into obj or a new instance. A nested field 4 is read recursively within its own
@@ -243,36 +243,36 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionAnswerResultDto questionAnswerResultDto = new QuestionAnswerResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionAnswerResultDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionAnswerResultDto, source);
                         obj = questionAnswerResultDto;
                     }
                     bool right = source.ReadBoolean();
                     obj.right = right;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionAnswerResultDto questionAnswerResultDto = new QuestionAnswerResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionAnswerResultDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionAnswerResultDto, source);
                         obj = questionAnswerResultDto;
                     }
                     int rightTotal = source.ReadInt32();
                     obj.rightTotal = rightTotal;
                     break;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionAnswerResultDto questionAnswerResultDto = new QuestionAnswerResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionAnswerResultDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionAnswerResultDto, source);
                         obj = questionAnswerResultDto;
                     }
                     bool end = source.ReadBoolean();
                     obj.end = end;
                     break;
                 case 4:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionAnswerResultDto questionAnswerResultDto = new QuestionAnswerResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionAnswerResultDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionAnswerResultDto, source);
                         obj = questionAnswerResultDto;
                     }
                     // The current nested value is passed in, so a repeated field 4 merges into the
@@ -284,23 +284,23 @@ namespace com.obrevel.xy.proto {
                     GeneralResponse parent = Read(currentParent, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                     // The reference is only replaced when the inner Read returns an instance.
-                    if((object)parent != null) {
+                    if(parent != null) {
                         obj.parentQuestionAnswerResultDto = parent;
                     }
                     break;
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionAnswerResultDto questionAnswerResultDto = new QuestionAnswerResultDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionAnswerResultDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionAnswerResultDto, source);
                         obj = questionAnswerResultDto;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             QuestionAnswerResultDto result = new QuestionAnswerResultDto();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -311,7 +311,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(QuestionType obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(QuestionType)) TypeModel.ThrowUnexpectedSubtype(typeof(QuestionType), ((object)obj).GetType());
+        if (obj.GetType() != typeof(QuestionType)) TypeModel.ThrowUnexpectedSubtype(typeof(QuestionType), obj.GetType());
         int id = obj.id;
         if(id != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -351,7 +351,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(questionNum, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Merges into obj or a new QuestionType, following the same lazy-creation and last-value-wins
@@ -365,72 +365,72 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int id = source.ReadInt32();
                     obj.id = id;
                     break;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int rightNum = source.ReadInt32();
                     obj.rightNum = rightNum;
                     break;
                 case 5:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     bool repeat = source.ReadBoolean();
                     obj.repeat = repeat;
                     break;
                 case 6:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int type = source.ReadInt32();
                     obj.type = type;
                     break;
                 case 7:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int answerEvent = source.ReadInt32();
                     obj.answerEvent = answerEvent;
                     break;
                 case 8:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int rewardValue = source.ReadInt32();
                     obj.rewardValue = rewardValue;
                     break;
                 case 9:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int chooesType = source.ReadInt32();
                     obj.chooesType = chooesType;
                     break;
                 case 10:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     int questionNum = source.ReadInt32();
@@ -439,18 +439,18 @@ namespace com.obrevel.xy.proto {
                 // Catches 2, 4 and any other unmapped number, and keeps them for Write to append
                 // again.
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QuestionType questionType = new QuestionType();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) questionType, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(questionType, source);
                         obj = questionType;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             QuestionType result = new QuestionType();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -461,7 +461,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(QueueInNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(QueueInNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(QueueInNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(QueueInNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(QueueInNotify), obj.GetType());
         int npcId = obj.npcId;
         if(npcId != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -470,9 +470,9 @@ namespace com.obrevel.xy.proto {
         // The seat player info is written as a length-delimited sub-message. A null value is
         // omitted, and on read it then keeps the target's current value.
         SeatPlayerInfoDto playerInfo = obj.playerInfo;
-        if((object)playerInfo != null){
+        if(playerInfo != null){
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerInfo, dest);
+            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(playerInfo, dest);
             Write(playerInfo, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -481,7 +481,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pos, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Field 2 is a nested SeatPlayerInfoDto read within its own length limit. The other fields are
@@ -495,18 +495,18 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueInNotify queueInNotify = new QueueInNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueInNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueInNotify, source);
                         obj = queueInNotify;
                     }
                     int npcId = source.ReadInt32();
                     obj.npcId = npcId;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueInNotify queueInNotify = new QueueInNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueInNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueInNotify, source);
                         obj = queueInNotify;
                     }
                     // As with field 4 of QuestionAnswerResultDto, the existing playerInfo is
@@ -515,48 +515,48 @@ namespace com.obrevel.xy.proto {
                     global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     SeatPlayerInfoDto seatPlayerInfoDto = Read(currentPlayerInfo, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                    if((object)seatPlayerInfoDto != null) {
+                    if(seatPlayerInfoDto != null) {
                         obj.playerInfo = seatPlayerInfoDto;
                     }
                     break;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueInNotify queueInNotify = new QueueInNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueInNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueInNotify, source);
                         obj = queueInNotify;
                     }
                     int pos = source.ReadInt32();
                     obj.pos = pos;
                     break;
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueInNotify queueInNotify = new QueueInNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueInNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueInNotify, source);
                         obj = queueInNotify;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             QueueInNotify result = new QueueInNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
     }
     private static void Write(QueueOutNotify obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(QueueOutNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(QueueOutNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(QueueOutNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(QueueOutNotify), obj.GetType());
         int npcId = obj.npcId;
         if(npcId != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(npcId, dest);
         }
         SeatPlayerInfoDto playerInfo = obj.playerInfo;
-        if((object)playerInfo != null){
+        if(playerInfo != null){
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerInfo, dest);
+            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(playerInfo, dest);
             Write(playerInfo, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pos, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads the same layout as QueueInNotify: 1 npcId, 2 nested player info, 3 pos.
@@ -578,18 +578,18 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueOutNotify queueOutNotify = new QueueOutNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueOutNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueOutNotify, source);
                         obj = queueOutNotify;
                     }
                     int npcId = source.ReadInt32();
                     obj.npcId = npcId;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueOutNotify queueOutNotify = new QueueOutNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueOutNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueOutNotify, source);
                         obj = queueOutNotify;
                     }
                     // Merges into the existing playerInfo, in the same way as the QueueInNotify
@@ -598,32 +598,32 @@ namespace com.obrevel.xy.proto {
                     global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     SeatPlayerInfoDto seatPlayerInfoDto = Read(currentPlayerInfo, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                    if((object)seatPlayerInfoDto != null) {
+                    if(seatPlayerInfoDto != null) {
                         obj.playerInfo = seatPlayerInfoDto;
                     }
                     break;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueOutNotify queueOutNotify = new QueueOutNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueOutNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueOutNotify, source);
                         obj = queueOutNotify;
                     }
                     int pos = source.ReadInt32();
                     obj.pos = pos;
                     break;
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         QueueOutNotify queueOutNotify = new QueueOutNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) queueOutNotify, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(queueOutNotify, source);
                         obj = queueOutNotify;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             QueueOutNotify result = new QueueOutNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -633,7 +633,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(Race obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(Race)) TypeModel.ThrowUnexpectedSubtype(typeof(Race), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Race)) TypeModel.ThrowUnexpectedSubtype(typeof(Race), obj.GetType());
         int id = obj.id;
         if(id != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -645,7 +645,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(name, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// A name that reads as null leaves the current name in place.
@@ -658,18 +658,18 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Race race = new Race();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) race, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(race, source);
                         obj = race;
                     }
                     int id = source.ReadInt32();
                     obj.id = id;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Race race = new Race();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) race, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(race, source);
                         obj = race;
                     }
                     string name = source.ReadString();
@@ -678,18 +678,18 @@ namespace com.obrevel.xy.proto {
                     }
                     break;
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         Race race = new Race();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) race, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(race, source);
                         obj = race;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             Race result = new Race();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -700,7 +700,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(RandomNpcStateDto obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(RandomNpcStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(RandomNpcStateDto), ((object)obj).GetType());
+        if (obj.GetType() != typeof(RandomNpcStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(RandomNpcStateDto), obj.GetType());
         int npcId = obj.npcId;
         if(npcId != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -728,7 +728,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(y, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads three flags and two integer coordinates. A flag absent from the stream keeps the
@@ -742,72 +742,72 @@ namespace com.obrevel.xy.proto {
             switch (field)
             {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     int npcId = source.ReadInt32();
                     obj.npcId = npcId;
                     break;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     bool acceptable = source.ReadBoolean();
                     obj.acceptable = acceptable;
                     break;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     bool progress = source.ReadBoolean();
                     obj.progress = progress;
                     break;
                 case 4:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     bool submitable = source.ReadBoolean();
                     obj.submitable = submitable;
                     break;
                 case 5:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     int x = source.ReadInt32();
                     obj.x = x;
                     break;
                 case 6:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     int y = source.ReadInt32();
                     obj.y = y;
                     break;
                 default:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         RandomNpcStateDto randomNpcStateDto = new RandomNpcStateDto();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) randomNpcStateDto, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(randomNpcStateDto, source);
                         obj = randomNpcStateDto;
                     }
                     source.AppendExtensionData((IExtensible) obj);
                     break;
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             RandomNpcStateDto result = new RandomNpcStateDto();
-            global::ProtoBuf.ProtoReader.NoteObject((object) result, source);
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
             obj = result;
         }
         return obj;
@@ -818,7 +818,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(RandomPoint obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(RandomPoint)) TypeModel.ThrowUnexpectedSubtype(typeof(RandomPoint), ((object)obj).GetType());
+        if (obj.GetType() != typeof(RandomPoint)) TypeModel.ThrowUnexpectedSubtype(typeof(RandomPoint), obj.GetType());
         int id = obj.id;
         if(id != 0){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -860,7 +860,7 @@ namespace com.obrevel.xy.proto {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(maxGrade, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) (object)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
 

@@ -15,14 +15,14 @@ namespace com.obrevel.xy.proto {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
 				// The token from StartSubItem must be handed to the matching EndSubItem on the
 				// same writer, which closes the nested block and fixes its length prefix.
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
 			PlayerInfoNotify c2 = a.playerInfo;
 			if (((c2 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c2), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c2, b);
 				Write (c2, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -124,7 +124,7 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -132,14 +132,14 @@ namespace com.obrevel.xy.proto {
 			if (((c2 != null))) {
 				// The header for a length-delimited field 2 is (2 << 3) | 2 = 18.
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c2), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c2, b);
 				Write (c2, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
 			PlayerInfoNotify c3 = a.playerInfo;
 			if (((c3 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c3), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c3, b);
 				Write (c3, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -224,14 +224,14 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
 			PlayerInfoNotify c2 = a.playerInfo;
 			if (((c2 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c2), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c2, b);
 				Write (c2, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -356,21 +356,21 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
 			EquipmentDto c2 = a.equipmentDto;
 			if (((c2 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c2), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c2, b);
 				Write (c2, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
 			PlayerInfoNotify c3 = a.playerInfo;
 			if (((c3 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c3), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c3, b);
 				Write (c3, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -451,7 +451,7 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -520,7 +520,7 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -537,7 +537,7 @@ namespace com.obrevel.xy.proto {
 			PlayerInfoNotify c4 = a.playerInfo;
 			if (((c4 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c4), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c4, b);
 				Write (c4, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -634,7 +634,7 @@ namespace com.obrevel.xy.proto {
 			PlayerInfoNotify c3 = a.playerInfo;
 			if (((c3 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c3), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c3, b);
 				Write (c3, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -720,7 +720,7 @@ namespace com.obrevel.xy.proto {
 			ProtoBuf.SubItemToken c1;
 			if (((c0 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c0), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c0, b);
 				Write (c0, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}
@@ -749,7 +749,7 @@ namespace com.obrevel.xy.proto {
 			PlayerInfoNotify c5 = a.playerInfo;
 			if (((c5 != null))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.String, b);
-				c1 = ProtoBuf.ProtoWriter.StartSubItem (((object)c5), b);
+				c1 = ProtoBuf.ProtoWriter.StartSubItem (c5, b);
 				Write (c5, b);
 				ProtoBuf.ProtoWriter.EndSubItem (c1, b);
 			}

@@ -86,8 +86,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(TitleUnlockCondition_3 obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass could carry fields this writer does not
             // know, so ThrowUnexpectedSubtype rejects it instead of writing it partially.
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_3)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_3), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_3)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_3), obj.GetType());
             }
             
             { // parent
@@ -177,8 +177,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// as the other condition writers.
         /// </summary>
         private static void Write(TitleUnlockCondition_4 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_4)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_4), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_4)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_4), obj.GetType());
             }
             
             { // parent
@@ -260,8 +260,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// Writes winStreak as field 2. A streak of 0 is not written at all.
         /// </summary>
         private static void Write(TitleUnlockCondition_5 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_5)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_5), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_5)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_5), obj.GetType());
             }
             
             { // parent
@@ -343,8 +343,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// Writes winTimes as field 2. A count of 0 is not written at all.
         /// </summary>
         private static void Write(TitleUnlockCondition_6 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_6)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_6), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_6)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_6), obj.GetType());
             }
             
             { // parent
@@ -425,8 +425,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// Writes times as field 2 with the shared parent and extension-data rules.
         /// </summary>
         private static void Write(TitleUnlockCondition_7 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_7)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_7), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_7)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_7), obj.GetType());
             }
             
             { // parent
@@ -508,8 +508,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// Writes continueCheckInTimes as field 2. A count of 0 is not written at all.
         /// </summary>
         private static void Write(TitleUnlockCondition_8 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_8)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_8), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_8)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_8), obj.GetType());
             }
             
             { // parent
@@ -590,8 +590,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         /// Writes level as field 2. Level 0 is not written at all.
         /// </summary>
         private static void Write(TitleUnlockCondition_9 obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(TitleUnlockCondition_9)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_9), ((object)obj).GetType());
+            if (obj.GetType() != typeof(TitleUnlockCondition_9)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_9), obj.GetType());
             }
             
             { // parent
@@ -677,8 +677,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(Tollgate obj, ProtoBuf.ProtoWriter dest) {
             // Exact-type check as in the condition writers: a subclass is rejected before anything
             // is written.
-            if (((object)obj).GetType() != typeof(Tollgate)) {
-            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Tollgate), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Tollgate)) {
+            	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Tollgate), obj.GetType());
             }
             
             { // id

@@ -11,15 +11,15 @@ namespace com.obrevel.xy.proto
     private static void Write(global::com.obrevel.xy.proto.XYItem item, global::ProtoBuf.ProtoWriter writer) {
       // Only an exact XYItem is accepted. A subclass is rejected because this method writes only
       // XYItem's fields and would drop the rest.
-      if ((object) ((object) item).GetType() != (object) typeof (global::com.obrevel.xy.proto.XYItem))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.XYItem), ((object) item).GetType());
+      if ((object) item.GetType() != (object) typeof (global::com.obrevel.xy.proto.XYItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.XYItem), item.GetType());
       global::com.obrevel.xy.proto.RealItem realItem = item.parentXYItem;
       if (realItem != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         // StartSubItem and EndSubItem must pair with the same token. The nested RealItem goes out
         // as a length-prefixed block under field 1, with header byte 0x0A (1 shifted left 3, wire
         // type 2).
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) realItem, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(realItem, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(realItem, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -82,14 +82,14 @@ namespace com.obrevel.xy.proto
                       // item. This lets unknown fields survive a read followed by a write.
                       if (item == null) {
                         global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                         item = xyItem;
                       }
                       reader.AppendExtensionData((global::ProtoBuf.IExtensible) item);
                     } else {
                       if (item == null) {
                         global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                         item = xyItem;
                       }
                       int levelUpperLimit = reader.ReadInt32();
@@ -98,7 +98,7 @@ namespace com.obrevel.xy.proto
                   } else {
                     if (item == null) {
                       global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                      global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                      global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                       item = xyItem;
                     }
                     int levelLowerLimit = reader.ReadInt32();
@@ -107,7 +107,7 @@ namespace com.obrevel.xy.proto
                 } else {
                   if (item == null) {
                     global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                     item = xyItem;
                   }
                   int quality = reader.ReadInt32();
@@ -116,7 +116,7 @@ namespace com.obrevel.xy.proto
               } else {
                 if (item == null) {
                   global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                  global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                  global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                   item = xyItem;
                 }
                 bool batchUseable = reader.ReadBoolean();
@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto
             } else {
               if (item == null) {
                 global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-                global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
                 item = xyItem;
               }
               int useScope = reader.ReadInt32();
@@ -134,7 +134,7 @@ namespace com.obrevel.xy.proto
           } else {
             if (item == null) {
               global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-              global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
               item = xyItem;
             }
             int tabType = reader.ReadInt32();
@@ -143,7 +143,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (item == null) {
             global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
             item = xyItem;
           }
           // The existing parent is passed in, so a repeated field 1 merges into the same RealItem
@@ -159,7 +159,7 @@ namespace com.obrevel.xy.proto
       // With no fields at all, the caller still gets a fresh XYItem, never null.
       if (item == null) {
         global::com.obrevel.xy.proto.XYItem xyItem = new global::com.obrevel.xy.proto.XYItem();
-        global::ProtoBuf.ProtoReader.NoteObject((object) xyItem, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(xyItem, reader);
         item = xyItem;
       }
       return item;
@@ -171,12 +171,12 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.XYPlayerDto player, global::ProtoBuf.ProtoWriter writer) {
       // Only an exact XYPlayerDto is accepted, for the same reason as in the item writer.
-      if ((object) ((object) player).GetType() != (object) typeof (global::com.obrevel.xy.proto.XYPlayerDto))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.XYPlayerDto), ((object) player).GetType());
+      if ((object) player.GetType() != (object) typeof (global::com.obrevel.xy.proto.XYPlayerDto))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.XYPlayerDto), player.GetType());
       global::com.obrevel.xy.proto.GeneralResponse generalResponse = player.parentXYPlayerDto;
       if (generalResponse != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) generalResponse, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(generalResponse, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(generalResponse, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -247,7 +247,7 @@ namespace com.obrevel.xy.proto
         // Each equipment entry is a separate field-12 sub-item, written in list order.
         foreach (global::com.obrevel.xy.proto.EquipmentDto equipmentDto in equipmentDtos) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) equipmentDto, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(equipmentDto, writer);
           global::com.obrevel.xy.proto.TSModelSerializer.Write(equipmentDto, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -255,21 +255,21 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.WealthNotify wealth = player.wealth;
       if (wealth != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) wealth, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(wealth, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(wealth, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       global::com.obrevel.xy.proto.VipDto vip = player.vip;
       if (vip != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) vip, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(vip, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(vip, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       global::com.obrevel.xy.proto.LineupDto lineupDto = player.lineupDto;
       if (lineupDto != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) lineupDto, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(lineupDto, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(lineupDto, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -298,7 +298,7 @@ namespace com.obrevel.xy.proto
       if (buffs != null) {
         foreach (global::com.obrevel.xy.proto.PlayerBuffNotify playerBuffNotify in buffs) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerBuffNotify, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerBuffNotify, writer);
           global::com.obrevel.xy.proto.TSModelSerializer.Write(playerBuffNotify, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -320,7 +320,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.PlayerMountDto mountDto = player.mountDto;
       if (mountDto != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) mountDto, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mountDto, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(mountDto, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -360,7 +360,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.PlayerConfigDto configDto = player.configDto;
       if (configDto != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) configDto, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(configDto, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(configDto, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -377,7 +377,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.PlayerDressDto dress = player.dress;
       if (dress != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) dress, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dress, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(dress, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.PlayerGameOnHookDto gameOnHookDto = player.gameOnHookDto;
       if (gameOnHookDto != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) gameOnHookDto, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gameOnHookDto, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(gameOnHookDto, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }

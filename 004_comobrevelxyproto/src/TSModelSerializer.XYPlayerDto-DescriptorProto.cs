@@ -27,7 +27,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
               // The object is created on the first field, so it exists before any nested read. It
               // is registered with the reader before that nested read happens.
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             GeneralResponse generalResponse1 = instance.parentXYPlayerDto;
             SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -48,7 +48,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str1 = source.ReadString();
             // A null string leaves the previous nickname, id or guild value untouched instead of
@@ -63,7 +63,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str2 = source.ReadString();
             if (str2 != null)
@@ -76,7 +76,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_1 = source.ReadInt32();
             instance.grade = int32_1;
@@ -85,7 +85,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_2 = source.ReadInt32();
             instance.sceneId = int32_2;
@@ -94,7 +94,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Position uses ReadSingle, which reads a 32-bit float. The writer must use the
             // matching float encoding for x and y, or the values come back garbled.
@@ -105,7 +105,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             float single2 = source.ReadSingle();
             instance.y = single2;
@@ -114,7 +114,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_3 = source.ReadInt32();
             instance.moveSpeed = int32_3;
@@ -123,7 +123,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_4 = source.ReadInt32();
             instance.titleId = int32_4;
@@ -132,7 +132,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<int> intList1 = instance.titleIds ?? new List<int>();
             // A String wire type means a packed block. For example, the bytes 0A 03 01 02 03 carry
@@ -159,7 +159,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_5 = source.ReadInt32();
             instance.gender = int32_5;
@@ -168,7 +168,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<EquipmentDto> equipmentDtoList = instance.equipmentDtos ?? new List<EquipmentDto>();
             int fieldNumber1 = source.FieldNumber;
@@ -188,7 +188,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             WealthNotify wealthNotify1 = instance.wealth;
             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             VipDto vip1 = instance.vip;
             token1 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -222,7 +222,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             LineupDto lineupDto1 = instance.lineupDto;
             token1 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             bool flag2 = source.ReadBoolean();
             instance.night = flag2;
@@ -248,7 +248,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str3 = source.ReadString();
             if (str3 != null)
@@ -261,7 +261,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str4 = source.ReadString();
             if (str4 != null)
@@ -274,7 +274,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<PlayerBuffNotify> playerBuffNotifyList = instance.buffs ?? new List<PlayerBuffNotify>();
             int fieldNumber2 = source.FieldNumber;
@@ -292,7 +292,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<int> intList2 = instance.playerPlots ?? new List<int>();
             if (source.WireType == ProtoBuf.WireType.String)
@@ -316,7 +316,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Exp is read as a 64-bit varint, unlike the other counters, which are read as 32-bit
             // varints.
@@ -327,7 +327,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             PlayerMountDto playerMountDto1 = instance.mountDto;
             SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -344,7 +344,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_6 = source.ReadInt32();
             instance.type = int32_6;
@@ -353,7 +353,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_7 = source.ReadInt32();
             instance.heroId = int32_7;
@@ -362,7 +362,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_8 = source.ReadInt32();
             instance.shotId = int32_8;
@@ -371,7 +371,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_9 = source.ReadInt32();
             instance.plotId = int32_9;
@@ -380,7 +380,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_10 = source.ReadInt32();
             instance.boughtPointTime = int32_10;
@@ -389,7 +389,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_11 = source.ReadInt32();
             instance.deposit = int32_11;
@@ -398,7 +398,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             PlayerConfigDto playerConfigDto1 = instance.configDto;
             token3 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -415,7 +415,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_12 = source.ReadInt32();
             instance.serviceId = int32_12;
@@ -424,7 +424,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_13 = source.ReadInt32();
             instance.uid = int32_13;
@@ -433,7 +433,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             PlayerDressDto playerDressDto1 = instance.dress;
             token3 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -450,7 +450,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_14 = source.ReadInt32();
             instance.charm = int32_14;
@@ -459,7 +459,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_15 = source.ReadInt32();
             instance.stairId = int32_15;
@@ -468,7 +468,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             PlayerGameOnHookDto onHookDto1 = instance.gameOnHookDto;
             token3 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -485,7 +485,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_16 = source.ReadInt32();
             instance.gameOverTimes = int32_16;
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_17 = source.ReadInt32();
             instance.newDepositTotal = int32_17;
@@ -503,7 +503,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_18 = source.ReadInt32();
             instance.offlineTime = int32_18;
@@ -512,7 +512,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unknown fields are copied as raw bytes into the object's extension store. Writing
             // the object back then emits them unchanged, so fields this reader doesn't know are
@@ -526,7 +526,7 @@ namespace com.obrevel.xy.proto
       if (instance == null)
       {
         instance = new global::com.obrevel.xy.proto.XYPlayerDto();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -595,7 +595,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_1 = source.ReadInt32();
             instance.id = int32_1;
@@ -604,7 +604,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str1 = source.ReadString();
             // Null from ReadString leaves the existing name as it was.
@@ -618,7 +618,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string str2 = source.ReadString();
             if (str2 != null)
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int int32_2 = source.ReadInt32();
             instance.type = int32_2;
@@ -640,7 +640,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             bool flag2 = source.ReadBoolean();
             instance.percent = flag2;
@@ -649,7 +649,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYProperty();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unrecognized field numbers are kept as raw extension data instead of being skipped,
             // so Write can re-emit them.
@@ -660,7 +660,7 @@ namespace com.obrevel.xy.proto
       if (instance == null)
       {
         instance = new global::com.obrevel.xy.proto.XYProperty();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -688,7 +688,7 @@ namespace com.obrevel.xy.proto
         if (instance == null)
         {
           instance = new global::com.obrevel.xy.proto.XYStaticConfigs();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
@@ -696,7 +696,7 @@ namespace com.obrevel.xy.proto
       if (instance == null)
       {
         instance = new global::com.obrevel.xy.proto.XYStaticConfigs();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -712,7 +712,7 @@ namespace com.obrevel.xy.proto
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem frame the length prefix of field 1. The nested Write must
         // sit between them, or the prefix will not match the bytes written.
-        SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) parentXyVirtualItem, dest);
+        SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parentXyVirtualItem, dest);
         Write(parentXyVirtualItem, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -734,7 +734,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYVirtualItem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             VirtualItem virtualItem1 = instance.parentXYVirtualItem;
             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -752,7 +752,7 @@ namespace com.obrevel.xy.proto
             if (instance == null)
             {
               instance = new global::com.obrevel.xy.proto.XYVirtualItem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
@@ -761,7 +761,7 @@ namespace com.obrevel.xy.proto
       if (instance == null)
       {
         instance = new global::com.obrevel.xy.proto.XYVirtualItem();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -789,7 +789,7 @@ namespace com.obrevel.xy.proto
         foreach (global::google.protobuf.FieldDescriptorProto instance1 in field)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -800,7 +800,7 @@ namespace com.obrevel.xy.proto
         foreach (global::google.protobuf.DescriptorProto instance1 in nestedType)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           // This call recurses for nested types, so its depth follows how deeply the descriptor's
           // messages are nested.
           Write(instance1, dest);
@@ -813,7 +813,7 @@ namespace com.obrevel.xy.proto
         foreach (global::google.protobuf.EnumDescriptorProto instance1 in enumType)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -824,7 +824,7 @@ namespace com.obrevel.xy.proto
         foreach (global::google.protobuf.DescriptorProto.ExtensionRange instance1 in extensionRange)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           // Extension ranges are nested messages too, so each one gets its own field 5 header and
           // length prefix.
           Write(instance1, dest);
@@ -837,7 +837,7 @@ namespace com.obrevel.xy.proto
         foreach (global::google.protobuf.FieldDescriptorProto instance1 in extension)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -847,7 +847,7 @@ namespace com.obrevel.xy.proto
       if ((object) options != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-        SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) options, dest);
+        SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(options, dest);
         Write(options, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
