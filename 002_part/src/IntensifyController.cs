@@ -109,10 +109,10 @@ public class IntensifyController : UIViewController
             string emptyName = string.Empty.PadLeft(10, '9');
             for (int i = 0, count = notify.deleteItems.Count; i < count; i++)
             {
-                int id = notify.deleteItems[i];
-                // The pack item is looked up again by id to get its uniqueId, which keys
-                // _equipmentDict; ids no longer found in the bag are skipped.
-                cn.gecko.player.msg.PackItemDto itemDto = PacketModel.Instance.GetPackItemDto(id);
+                int index = notify.deleteItems[i];
+                // The pack item is looked up again by index to get its uniqueId, which keys
+                // _equipmentDict; indexes no longer found in the bag are skipped.
+                cn.gecko.player.msg.PackItemDto itemDto = PacketModel.Instance.GetPackItemDto(index);
                 if (itemDto == null)
                 {
                     continue;
@@ -268,11 +268,11 @@ public class IntensifyController : UIViewController
         // them by the same pair of keys.
         GameObject equipItem = ResourcePoolManager.Instance.SpawnUIGameObject(equipmentItemPrefabAddress, base.name, _tableEquipmentsObj);
         equipItem.name = name_;
-        EquipmentItem av = equipItem.GetComponent<EquipmentItem>();
-        av.equipmentDto = equipDto_; //设置相关属性
-        av.extraObject = extraObject_;
-        av.onEquipmentItemStateChanged = OnEquipmentItemStateChanged;
-        av.UpdateView();
+        EquipmentItem equipmentItem = equipItem.GetComponent<EquipmentItem>();
+        equipmentItem.equipmentDto = equipDto_; //设置相关属性
+        equipmentItem.extraObject = extraObject_;
+        equipmentItem.onEquipmentItemStateChanged = OnEquipmentItemStateChanged;
+        equipmentItem.UpdateView();
 
         UICheckbox uiCheckBox = equipItem.GetComponent<UICheckbox>();
         //使其能在没有按钮被选中的情况下，取消被选中的显示状态
@@ -280,12 +280,12 @@ public class IntensifyController : UIViewController
         uiCheckBox.radioButtonRoot = _checkboxGroupTrans;
         uiCheckBox.instantTween = true;
 
-        UIDragPanelContents UIDrag = equipItem.GetComponent<UIDragPanelContents>();
-        if (UIDrag == null)
+        UIDragPanelContents dragContents = equipItem.GetComponent<UIDragPanelContents>();
+        if (dragContents == null)
         {
-            UIDrag = equipItem.AddComponent<UIDragPanelContents>();
+            dragContents = equipItem.AddComponent<UIDragPanelContents>();
         }
-        UIDrag.draggablePanel = _draggablePanel;
+        dragContents.draggablePanel = _draggablePanel;
         //添加一个collider 使其可以接受事件
         NGUITools.AddWidgetCollider(equipItem);
         // Keyed by uniqueId; Dictionary.Add throws if two items share a uniqueId.

@@ -499,11 +499,11 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 			setBtnTips();
 
 			//2.effect
-			int _petDrawId = _AdvanceDto.petDrawId;
-			string effResourcePath = "Common/Eff_game/Eff_game_LiangYiMenClick_0" + _petDrawId;
-			if (_petDrawId - 1 >= 0 && _petDrawId - 1 < _drawItemList.Count)
+			int drawnId = _AdvanceDto.petDrawId;
+			string effResourcePath = "Common/Eff_game/Eff_game_LiangYiMenClick_0" + drawnId;
+			if (drawnId - 1 >= 0 && drawnId - 1 < _drawItemList.Count)
 			{
-				ProxyPlayEffectModule.PlayEff(effResourcePath, handleAdvanceDraw, _drawItemList[_petDrawId - 1].gameObject);
+				ProxyPlayEffectModule.PlayEff(effResourcePath, handleAdvanceDraw, _drawItemList[drawnId - 1].gameObject);
 			}
 			else
 			{
@@ -558,9 +558,9 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 				_isLiangYiMenRun = false;
 				return;
 			}
-			int needCount1 = petDrawData.param;
+			int goldCost = petDrawData.param;
 
-			if (!AppUtils.CheckGoldPass(needCount1, true))
+			if (!AppUtils.CheckGoldPass(goldCost, true))
 			{
 				_isLiangYiMenRun = false;
 				return;

@@ -426,8 +426,8 @@ public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
         if (PetCageModel.Instance.GetPetsCount() + 10 > PetCageModel.Instance.getCapability()) {
             // This is always between 1 and 10 when the guard above holds, and more if the cage is
             // already over capacity.
-            int removeCount = 10 - (PetCageModel.Instance.getCapability() - PetCageModel.Instance.GetPetsCount());
-            ProxyShopModule.OpenExpandPetCage(removeCount, AppUtils.toText("妖笼空间不足,建议您扩充{}个空间", removeCount.ToString()));
+            int needCount = 10 - (PetCageModel.Instance.getCapability() - PetCageModel.Instance.GetPetsCount());
+            ProxyShopModule.OpenExpandPetCage(needCount, AppUtils.toText("妖笼空间不足,建议您扩充{}个空间", needCount.ToString()));
             _isLiangYiMenRun = false;
             return;
         }

@@ -251,7 +251,7 @@ public class TSTabBar : IgnoreTimeScale
     /// </summary>
     int FindClosestToTheCenter()
     {
-        float z = -1;
+        float closestDistance = -1;
         int result = -1;
 
         for (int i = 0, count = this.children.Count; i < count; ++i)
@@ -259,19 +259,19 @@ public class TSTabBar : IgnoreTimeScale
             Transform item = children[i];
             Vector3 pos = item.localPosition;
 
-            if (z != -1)
+            if (closestDistance != -1)
             {
                 float dist = Mathf.Abs(pos.x);
 
-                if (dist < z)
+                if (dist < closestDistance)
                 {
-                    z = dist;
+                    closestDistance = dist;
                     result = i;
                 }
             }
             else
             {
-                z = Mathf.Abs(pos.x);
+                closestDistance = Mathf.Abs(pos.x);
                 result = i;
             }
         }
