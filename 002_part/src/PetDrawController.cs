@@ -6,6 +6,7 @@ using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.services;
 using com.obrevel.xy.cache;
+using com.obrevel.xy.modules.guid.data;
 using TSGame.Model;
 
 /// <summary>
@@ -721,6 +722,6 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 	
 	void OnShowHelp()
 	{
-		AppUtils.ShowHelpWindow(5, 0);
+		AppUtils.ShowHelpWindow((int)HelpTypeData.TYPE_PETDRAW_DJFH, 0);
 	}
 }

@@ -331,7 +331,7 @@ public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
         // The outcome is stored in _resultDto before the click effect plays. handleDraw reads it
         // when the effect ends, so it is reset first. That way a reply with no items falls through
         // to the plain effect and does not replay an earlier pet.
-        ServiceRequestAction.requestServer(PetDrawService.call(1), "开启中..", e => {
+        ServiceRequestAction.requestServer(PetDrawService.call((int)PetDrawMode.NORMAL), "开启中..", e => {
             var result = e as PetCallResultDto;
             if (result.petItems != null && result.petItems.Count > 0) {
                 // Only the first item is shown for the single-pet tiers.
@@ -391,7 +391,7 @@ public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
     private void handleAdvance() {
         _isLiangYiMenRun = true;
         _resultDto = null;
-        ServiceRequestAction.requestServer(PetDrawService.call(2), "开启中..", e => {
+        ServiceRequestAction.requestServer(PetDrawService.call((int)PetDrawMode.ADVANCE), "开启中..", e => {
             var result = e as PetCallResultDto;
             if (result.petItems != null && result.petItems.Count > 0) {
                 _resultDto = result.petItems[0];
@@ -446,7 +446,7 @@ public class PetDrawExController : MonoBehaviour,IDtoListenerExcute {
     private void handleSuper() {
         // The super tier does not use _resultDto. Its pets go straight to the multi-pet effect.
         _isLiangYiMenRun = true;
-        ServiceRequestAction.requestServer(PetDrawService.call(3), "开启中..", e => {
+        ServiceRequestAction.requestServer(PetDrawService.call((int)PetDrawMode.SUPER), "开启中..", e => {
             var result = e as PetCallResultDto;           
             // On a null result this returns without clearing _isLiangYiMenRun, so the draw buttons
             // stay blocked.
