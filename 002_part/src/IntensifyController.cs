@@ -422,8 +422,7 @@ public class IntensifyController : UIViewController
 
     public static GeneralItem GetGeneralItem(int id_)
     {
-        GeneralItem generalItemTemp = DataCache.getDtoByCls<GeneralItem>((int)id_);
-        return (GeneralItem)generalItemTemp;
+        return DataCache.getDtoByCls<GeneralItem>(id_);
     }
 
     public static com.obrevel.xy.modules.player.data.XYItem GetXYItem(int id_)
@@ -438,14 +437,12 @@ public class IntensifyController : UIViewController
 
     public static com.obrevel.xy.modules.player.data.XYProperty GetProperty(int id_)
     {
-        com.obrevel.xy.modules.player.data.XYProperty xyProperty = DataCache.getDtoByCls<XYProperty>((int)id_);
-        return xyProperty;
+        return DataCache.getDtoByCls<XYProperty>(id_);
     }
 
     public static com.obrevel.xy.modules.player.data.EquipmentStar GetEquipmentStar(int id_)
     {
-        com.obrevel.xy.modules.player.data.EquipmentStar equipmentStar = DataCache.getDtoByCls<EquipmentStar>((int)id_);
-        return equipmentStar;
+        return DataCache.getDtoByCls<EquipmentStar>(id_);
     }
 
     //强化确认按钮
@@ -456,10 +453,9 @@ public class IntensifyController : UIViewController
             Debug.LogError("mEquipmentDtoReference == null, an error!");
             return;
         }
-        object target = null, equipData = null;
+        object target = null;
         // petId is null or empty outside pet mode; target is then the selected pack item instead
         // of the pet.
-        string petId = this.petId;
         if (isPetMode)
         {
             target = mPetDto;
@@ -468,10 +464,9 @@ public class IntensifyController : UIViewController
         {
             target = mPackItemDto;
         }
-        equipData = mEquipmentDtoReference;
         // The callback receives the upgraded EquipmentDto so the selected cell and the details
         // panel show its new state.
-        GameObject go = ProxyIntensifyModule.Open(petId, target, equipData, OnIntensifyEquipmentUpdate);
+        ProxyIntensifyModule.Open(petId, target, mEquipmentDtoReference, OnIntensifyEquipmentUpdate);
 
     }
 

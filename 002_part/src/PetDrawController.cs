@@ -589,7 +589,6 @@ public class PetDrawController : MonoBehaviour, IDtoListenerExcute
 		ServiceRequestAction.requestServer(PetDrawService.superRefresh(), "开启中..", (e) =>
 		{
 			PetDrawResultListDto listdto = e as PetDrawResultListDto;
-			List<PetDrawResultDto> dtoList = listdto.results;
 
 			//just get pet
 			if (listdto.results != null && listdto.results.Count > 0)
