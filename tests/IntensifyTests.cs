@@ -43,9 +43,9 @@ public class IntensifyTests
 			Assert.Equal("青铜剑 0-0", Cell(Tab(client), Bag[0]).GetComponent<EquipmentItem>()._nameLabel.text);
 			// Pet mode lists the pet's equipment instead, padded to the bag's capacity too.
 			GameObject content = Resources.Load("Prefabs/Module/MainView/TabView/TabIntensifyContent") as GameObject;
-			IntensifyController pet = Utility.AddChild(client.Bootstrap.gameObject, content).GetComponent<IntensifyController>();
-			pet.petId = "player1-pet1";
-			Assert.Equal(new[] { "0000001002" }.Concat(Enumerable.Repeat(Empty, 11)), Cells(pet));
+			IntensifyController petTab = Utility.AddChild(client.Bootstrap.gameObject, content).GetComponent<IntensifyController>();
+			petTab.petId = "player1-pet1";
+			Assert.Equal(new[] { "0000001002" }.Concat(Enumerable.Repeat(Empty, 11)), Cells(petTab));
 		}
 	}
 
